@@ -1,0 +1,876 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+
+namespace TelEdit
+{
+	public partial class TelEditForm : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// 貼り付けボタンのクリックイベント
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void btnPast_Click(object sender, EventArgs e)
+		{
+			// Compared against Cells[...].ReadOnly below, so "== f_Flag" means "is read-only".
+			// Rows that are locked are the ones marked by an earlier copy selection.
+			bool f_Flag = true;
+			// Rebuilt on every paste. It holds the extension numbers (column 1) of the destination
+			// rows that received data, and the move step below checks against it.
+			this.m_selectedNumberListPast.Clear();
+			// Nothing happens without copied row data, not even the confirmation dialog.
+			if (this.m_selectedRowListData.Count > 0)
+			{
+
+				int i, j, k, num1, num2, num3, num4, num5, num6, num7, num8, num9, num10, num11;
+
+				DialogResult result;
+				bool select_flag = false;
+				string caption;
+				string message;
+				// A non-empty m_selectedNumberList means the copied rows came from this table, so
+				// the paste is treated as a move. Source rows that were not pasted over get reset
+				// afterwards.
+				if (this.m_selectedNumberList.Count > 0)
+				{
+					// 上書きもしくは移動
+					select_flag = true;
+					message = this.GetMessageString(OperationKind.Move);
+					caption = "移動の確認";
+				}
+				else
+				{
+					// 上書き
+					message = this.GetMessageString(OperationKind.Override);
+					caption = "上書きの確認";
+				}
+				// 貼り付けの確認メッセージを表示する
+				result = MessageBox.Show(message, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+				// Choosing "No" leaves every list and lock untouched, so the selection stays
+				// pending.
+				if (result == DialogResult.Yes)
+				{
+					// 「はい」が押されたとき 貼り付け
+					i = 0;
+					// The first selected destination row. -1 means no destination row is selected,
+					// and the paste is skipped without clearing the selection.
+					num11 = GetSelectFirstIndex();
+					if (num11 != -1)
+					{
+						// Held for the whole bulk update so cell-change handling can tell these
+						// writes apart from user edits. It is reset near the end of this method,
+						// after InitSelectArray.
+						this.lockDataGridViewChanging = true;
+
+						switch (this.m_SetMode)
+						{
+							// 個別電話帳登録
+							case TelEditMenuKind.Menu_Tel:
+							// 登録内容検索結果リストからの貼り付け
+							case TelEditMenuKind.SearchResults:
+							{
+								// Copied records go into consecutive rows starting at the first
+								// selected row. With 3 records, num11 = 5 and 10 rows, rows 5, 6
+								// and 7 get data, and column 0 is set to "False" on rows 5 through
+								// 9.
+								var tI = num11;
+
+								// DataGridViewの表示件数だけ繰り返し
+								if (num11 < this.dataGridView1.RowCount)
+								{
+									// The loop runs to the last grid row even after every record
+									// is pasted, so column 0 is cleared on all rows below the
+									// start. Records beyond the end of the grid are dropped.
+									while (true)
+									{
+										this.dataGridView1[0, tI].Value = "False";
+
+										// コピー後の DataGridView が選択行のデータ数だけ繰り返し 
+										if (i < this.m_selectedRowListData.Count)
+										{
+											// Only rows still locked by the copy selection are
+											// unlocked and recoloured here. Column 2 stands for
+											// the row's lock state.
+											if (this.m_selectedRowList.Count > 0 && (this.m_selectedRowList[i].Cells[2].ReadOnly == f_Flag))
+											{
+												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
+												// In Menu_Tel, the source row is recoloured only
+												// when its column 18 matches the destination's. In
+												// SearchResults it is always recoloured.
+												if (this.m_SetMode != TelEditMenuKind.Menu_Tel ||
+													this.dataGridView1[18, tI].Value.ToString() == this.m_selectedRowList[i].Cells[18].Value.ToString())
+												{
+													this.m_selectedRowList[i].Cells[18].Style.BackColor = Color.Silver;
+													// A column 18 value of "99" marks a new entry.
+													// Columns 6, 9, 12, 13 and 15 to 17 turn silver and
+													// column 14 turns white. For any other value, the
+													// colours are the other way round.
+													if (this.m_selectedRowList[i].Cells[18].Value.ToString() == "99")
+													{
+														// 新規情報なら背景を灰色にする(内線番号以外)
+														this.m_selectedRowList[i].Cells[6].Style.BackColor = Color.Silver;
+														this.m_selectedRowList[i].Cells[9].Style.BackColor = Color.Silver;
+														this.m_selectedRowList[i].Cells[12].Style.BackColor = Color.Silver;
+														this.m_selectedRowList[i].Cells[13].Style.BackColor = Color.Silver;
+														this.m_selectedRowList[i].Cells[14].Style.BackColor = Color.White;
+														this.m_selectedRowList[i].Cells[15].Style.BackColor = Color.Silver;
+														this.m_selectedRowList[i].Cells[16].Style.BackColor = Color.Silver;
+														this.m_selectedRowList[i].Cells[17].Style.BackColor = Color.Silver;
+													}
+													else
+													{
+														this.m_selectedRowList[i].Cells[6].Style.BackColor = Color.White;
+														this.m_selectedRowList[i].Cells[9].Style.BackColor = Color.White;
+														this.m_selectedRowList[i].Cells[12].Style.BackColor = Color.White;
+														this.m_selectedRowList[i].Cells[13].Style.BackColor = Color.White;
+														this.m_selectedRowList[i].Cells[14].Style.BackColor = Color.Silver;
+														this.m_selectedRowList[i].Cells[15].Style.BackColor = Color.White;
+														this.m_selectedRowList[i].Cells[16].Style.BackColor = Color.White;
+														this.m_selectedRowList[i].Cells[17].Style.BackColor = Color.White;
+													}
+												}
+
+												this.m_selectedRowList[i].ReadOnly = false;
+												// While m_bSerch is set, the source row is also
+												// reset through InitRow.
+												if (this.m_bSerch == true)
+												{
+													InitRow(this.m_selectedRowList[i]);
+												}
+											}
+
+											// コピー先の DataGridView の行に選択されたレコードのデータを登録する。
+											this.dataGridView1[2, tI].Value = this.m_selectedRowListData[i].Cells[2].Value;
+											this.dataGridView1[3, tI].Value = this.m_selectedRowListData[i].Cells[3].Value;
+											this.dataGridView1[4, tI].Value = this.m_selectedRowListData[i].Cells[4].Value;
+											this.dataGridView1[5, tI].Value = this.m_selectedRowListData[i].Cells[5].Value;
+											this.dataGridView1[7, tI].Value = this.m_selectedRowListData[i].Cells[7].Value;
+											this.dataGridView1[8, tI].Value = this.m_selectedRowListData[i].Cells[8].Value;
+											this.dataGridView1[10, tI].Value = this.m_selectedRowListData[i].Cells[10].Value;
+											this.dataGridView1[11, tI].Value = this.m_selectedRowListData[i].Cells[11].Value;
+											this.dataGridView1[15, tI].Value = this.m_selectedRowListData[i].Cells[15].Value;
+											this.dataGridView1[16, tI].Value = this.m_selectedRowListData[i].Cells[16].Value;
+											this.dataGridView1[17, tI].Value = this.m_selectedRowListData[i].Cells[17].Value;
+											this.dataGridView1[6, tI].Value = this.m_selectedRowListData[i].Cells[6].Value;
+											this.dataGridView1[9, tI].Value = this.m_selectedRowListData[i].Cells[9].Value;
+											this.dataGridView1[12, tI].Value = this.m_selectedRowListData[i].Cells[12].Value;
+											this.dataGridView1[13, tI].Value = this.m_selectedRowListData[i].Cells[13].Value;
+											this.dataGridView1[14, tI].Value = this.m_selectedRowListData[i].Cells[14].Value;
+
+											// 貼り付け後の貼り付け内線番号を控えておく
+											this.m_selectedNumberListPast.Add(this.dataGridView1[1, tI].Value.ToString());
+											i++;
+
+										}
+
+										// DataGridView の 次の行へ移動
+										tI++;
+
+										// DataGridView の表示件数だけ繰り返したら、終了
+										if (tI >= this.dataGridView1.RowCount)
+										{
+											break;
+										}
+
+									}
+								}
+
+								// tokunanデータ整合性維持のため、移動するレコードとtokunanが登録しているレコードのtokunanを全て初期化
+								if (select_flag == true) // 移動もしくは上書き
+								{
+									j = 0;
+									// m_selectedNumberList and m_selectedRowList are indexed
+									// together, so they need at least as many rows as numbers.
+									if (0 < this.m_selectedNumberList.Count)
+									{
+										do
+										{
+											if (!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
+											{
+												InitRow(this.m_selectedRowList[j]);
+											}
+											j++;
+										} while (j < this.m_selectedNumberList.Count);
+									}
+								}
+
+
+								// DataGridViewの表示件数だけ繰り返し
+								k = 0;
+								// This sweep unlocks every row that is still read-only, including
+								// selected rows that got no data. It leaves no locked rows in the
+								// grid.
+								if (0 < this.dataGridView1.RowCount)
+								{
+									do
+									{
+										if (this.dataGridView1.Rows[k].Cells[2].ReadOnly == f_Flag)
+										{
+											this.dataGridView1.Rows[k].DefaultCellStyle.BackColor = Color.White;
+											this.dataGridView1.Rows[k].Cells["Column18"].Style.BackColor = Color.Silver;
+											this.dataGridView1.Rows[k].ReadOnly = false;
+											// The colours follow the "99" new-entry rule used
+											// above, addressed by column name. Column18 is always
+											// silver.
+											if (this.dataGridView1.Rows[k].Cells["Column18"].Value.ToString() == "99")
+											{
+												// 新規情報なら背景を灰色にする(内線番号以外)
+												this.dataGridView1.Rows[k].Cells["Column11"].Style.BackColor = Color.Silver;
+												this.dataGridView1.Rows[k].Cells["Column12"].Style.BackColor = Color.Silver;
+												this.dataGridView1.Rows[k].Cells["Column13"].Style.BackColor = Color.Silver;
+												this.dataGridView1.Rows[k].Cells["Column14"].Style.BackColor = Color.Silver;
+												this.dataGridView1.Rows[k].Cells["Column15"].Style.BackColor = Color.Silver;
+												this.dataGridView1.Rows[k].Cells["Column16"].Style.BackColor = Color.Silver;
+												this.dataGridView1.Rows[k].Cells["Column17"].Style.BackColor = Color.Silver;
+												this.dataGridView1.Rows[k].Cells["マイ電話帳登録電話機"].Style.BackColor = Color.White;
+											}
+											else
+											{
+												this.dataGridView1.Rows[k].Cells["Column11"].Style.BackColor = Color.White;
+												this.dataGridView1.Rows[k].Cells["Column12"].Style.BackColor = Color.White;
+												this.dataGridView1.Rows[k].Cells["Column13"].Style.BackColor = Color.White;
+												this.dataGridView1.Rows[k].Cells["Column14"].Style.BackColor = Color.White;
+												this.dataGridView1.Rows[k].Cells["Column15"].Style.BackColor = Color.White;
+												this.dataGridView1.Rows[k].Cells["Column16"].Style.BackColor = Color.White;
+												this.dataGridView1.Rows[k].Cells["Column17"].Style.BackColor = Color.White;
+												this.dataGridView1.Rows[k].Cells["マイ電話帳登録電話機"].Style.BackColor = Color.Silver;
+											}
+
+											if (this.m_bSerch == true)
+											{
+												InitRow(this.dataGridView1.Rows[k]);
+											}
+										}
+
+										// 次の行へ移動
+										k++;
+
+									} while (k < this.dataGridView1.RowCount);
+								}
+
+								// In search mode, grid rows whose extension appears in a moved
+								// number are also reset, unless they were pasted over.
+								// String.Contains matches substrings, so "12" matches inside
+								// "123".
+								if (this.m_bSerch == true || this.m_SetMode == TelEditMenuKind.SearchResults)
+								{
+									if (select_flag == true) // 移動もしくは上書き
+									{
+										// tokunanデータ整合性維持のため、移動するレコードとtokunanが登録しているレコードのtokunanを全て初期化
+										k = 0;
+										if (0 < this.dataGridView1.RowCount)
+										{
+											do
+											{
+												j = 0;
+												if (0 < this.m_selectedNumberList.Count)
+												{
+													do
+													{
+														if (this.m_selectedNumberList[j].Contains(this.dataGridView1[1, k].Value.ToString()) &&
+															(!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j])))
+														{
+															InitRow(this.dataGridView1.Rows[k]);
+														}
+														j++;
+													} while (j < this.m_selectedNumberList.Count);
+												}
+												k++;
+											} while (k < this.dataGridView1.RowCount);
+										}
+									}
+								}
+								// Search mode ends after any confirmed paste with a valid start
+								// row.
+								this.m_bSerch = false;
+
+								// The search result rows are kept in a separate list. Their lock
+								// and colours are restored with the same "99" rule.
+								if (this.m_SetMode == TelEditMenuKind.SearchResults)
+								{
+									num9 = 0;
+									if (0 < this.m_SearchResultsList.Count)
+									{
+										do
+										{
+											if (this.m_SearchResultsList[num9].Cells[2].ReadOnly == f_Flag)
+											{
+												this.m_SearchResultsList[num9].DefaultCellStyle.BackColor = Color.White;
+
+												if (this.m_SearchResultsList[num9].Cells[18].Value.ToString() == "99")
+												{
+													// 新規情報なら背景を灰色にする(内線番号以外)
+													this.m_SearchResultsList[num9].Cells[6].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[num9].Cells[9].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[num9].Cells[12].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[num9].Cells[13].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[num9].Cells[15].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[num9].Cells[16].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[num9].Cells[17].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[num9].Cells[14].Style.BackColor = Color.White;
+												}
+												else
+												{
+													this.m_SearchResultsList[num9].Cells[6].Style.BackColor = Color.White;
+													this.m_SearchResultsList[num9].Cells[9].Style.BackColor = Color.White;
+													this.m_SearchResultsList[num9].Cells[12].Style.BackColor = Color.White;
+													this.m_SearchResultsList[num9].Cells[13].Style.BackColor = Color.White;
+													this.m_SearchResultsList[num9].Cells[15].Style.BackColor = Color.White;
+													this.m_SearchResultsList[num9].Cells[16].Style.BackColor = Color.White;
+													this.m_SearchResultsList[num9].Cells[17].Style.BackColor = Color.White;
+													this.m_SearchResultsList[num9].Cells[14].Style.BackColor = Color.Silver;
+												}
+
+												this.m_SearchResultsList[num9].Cells[18].Style.BackColor = Color.Silver;
+												this.m_SearchResultsList[num9].ReadOnly = false;
+											}
+											num9++;
+										} while (num9 < this.m_SearchResultsList.Count);
+									}
+								}
+							}
+							break;
+
+							// These three tables have no paste handling. The selection lists are
+							// still cleared below.
+							case TelEditMenuKind.Menu_Tsushin:
+								break;
+
+							case TelEditMenuKind.Menu_Sousa:
+								break;
+
+							case TelEditMenuKind.Menu_Ippan:
+								break;
+
+							// Extension table: only columns 3 and 4 are copied. Column 3 stands
+							// for the lock state.
+							case TelEditMenuKind.Menu_Naisen:
+							{
+								num7 = num11;
+								if (num11 < this.dataGridView_Naisen.RowCount)
+								{
+									do
+									{
+										this.dataGridView_Naisen[0, num7].Value = "False";
+
+										if (i < this.m_selectedRowListData.Count)
+										{
+											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[3].ReadOnly == f_Flag))
+											{
+												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
+												this.m_selectedRowList[i].ReadOnly = false;
+											}
+											this.dataGridView_Naisen[3, num7].Value = this.m_selectedRowListData[i].Cells[3].Value;
+											this.dataGridView_Naisen[4, num7].Value = this.m_selectedRowListData[i].Cells[4].Value;
+
+											// 貼り付け後の貼り付け内線番号を控えておく
+											this.m_selectedNumberListPast.Add(dataGridView_Naisen[1, num7].Value.ToString());
+											i++;
+										}
+										num7++;
+									} while (num7 < this.dataGridView_Naisen.RowCount);
+								}
+
+								if (select_flag == true) // 移動もしくは上書き
+								{
+									j = 0;
+									if (0 < this.m_selectedNumberList.Count)
+									{
+										do
+										{
+											if (!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
+											{
+												InitRow(this.m_selectedRowList[j]);
+											}
+											j++;
+										} while (j < this.m_selectedNumberList.Count);
+									}
+								}
+
+
+								num5 = 0;
+								if (0 < this.dataGridView_Naisen.RowCount)
+								{
+									do
+									{
+										if (this.dataGridView_Naisen.Rows[num5].Cells[3].ReadOnly == f_Flag)
+										{
+											this.dataGridView_Naisen.Rows[num5].DefaultCellStyle.BackColor = Color.White;
+											this.dataGridView_Naisen.Rows[num5].ReadOnly = false;
+										}
+										num5++;
+									} while (num5 < this.dataGridView_Naisen.RowCount);
+								}
+							}
+							break;
+
+							// Special-number table: only columns 3 and 4 are copied, the same as
+							// the extension table.
+							case TelEditMenuKind.Menu_Kobetsu:
+							{
+								num3 = num11;
+								if (num11 < this.dataGridView_Tokuban.RowCount)
+								{
+									do
+									{
+										this.dataGridView_Tokuban[0, num3].Value = "False";
+										if (i < this.m_selectedRowListData.Count)
+										{
+											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[3].ReadOnly == f_Flag))
+											{
+												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
+												this.m_selectedRowList[i].ReadOnly = false;
+											}
+											this.dataGridView_Tokuban[3, num3].Value = this.m_selectedRowListData[i].Cells[3].Value;
+											this.dataGridView_Tokuban[4, num3].Value = this.m_selectedRowListData[i].Cells[4].Value;
+
+											// 貼り付け後の貼り付け内線番号を控えておく
+											this.m_selectedNumberListPast.Add(this.dataGridView_Tokuban[1, num3].Value.ToString());
+											i++;
+										}
+										num3++;
+									} while (num3 < this.dataGridView_Tokuban.RowCount);
+								}
+
+								if (select_flag == true) // 移動もしくは上書き
+								{
+									j = 0;
+									if (0 < this.m_selectedNumberList.Count)
+									{
+										do
+										{
+											if (!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
+											{
+												InitRow(this.m_selectedRowList[j]);
+											}
+											j++;
+										} while (j < this.m_selectedNumberList.Count);
+									}
+								}
+
+
+								num1 = 0;
+								if (0 < this.dataGridView_Tokuban.RowCount)
+								{
+									do
+									{
+										if (this.dataGridView_Tokuban.Rows[num1].Cells[3].ReadOnly == f_Flag)
+										{
+											this.dataGridView_Tokuban.Rows[num1].DefaultCellStyle.BackColor = Color.White;
+											this.dataGridView_Tokuban.Rows[num1].ReadOnly = false;
+										}
+										num1++;
+									} while (num1 < this.dataGridView_Tokuban.RowCount);
+								}
+							}
+							break;
+
+							// Wireless table: columns 4 to 11 are copied. Column 4 stands for the
+							// lock state.
+							case TelEditMenuKind.Menu_WirelessConfig:
+							{
+								num10 = num11;
+								if (num11 < this.dataGridView_Wless.RowCount)
+								{
+									do
+									{
+										this.dataGridView_Wless[0, num10].Value = "False";
+										if (i < this.m_selectedRowListData.Count)
+										{
+											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[4].ReadOnly == f_Flag))
+											{
+												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
+												this.m_selectedRowList[i].ReadOnly = false;
+											}
+											this.dataGridView_Wless[4, num10].Value = this.m_selectedRowListData[i].Cells[4].Value;
+											this.dataGridView_Wless[5, num10].Value = this.m_selectedRowListData[i].Cells[5].Value;
+											this.dataGridView_Wless[6, num10].Value = this.m_selectedRowListData[i].Cells[6].Value;
+											this.dataGridView_Wless[7, num10].Value = this.m_selectedRowListData[i].Cells[7].Value;
+											this.dataGridView_Wless[8, num10].Value = this.m_selectedRowListData[i].Cells[8].Value;
+											this.dataGridView_Wless[9, num10].Value = this.m_selectedRowListData[i].Cells[9].Value;
+											this.dataGridView_Wless[10, num10].Value = this.m_selectedRowListData[i].Cells[10].Value;
+											this.dataGridView_Wless[11, num10].Value = this.m_selectedRowListData[i].Cells[11].Value;
+
+											// 貼り付け後の貼り付け内線番号を控えておく
+											this.m_selectedNumberListPast.Add(this.dataGridView_Wless[1, num10].Value.ToString());
+											i++;
+										}
+										num10++;
+									} while (num10 < this.dataGridView_Wless.RowCount);
+								}
+
+								if (select_flag == true) // 移動もしくは上書き
+								{
+									j = 0;
+									if (0 < this.m_selectedNumberList.Count)
+									{
+										do
+										{
+											if (!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
+											{
+												InitRow(this.m_selectedRowList[j]);
+											}
+											j++;
+										} while (j < this.m_selectedNumberList.Count);
+									}
+								}
+
+								num8 = 0;
+								if (0 < this.dataGridView_Wless.RowCount)
+								{
+									do
+									{
+										if (this.dataGridView_Wless.Rows[num8].Cells[4].ReadOnly == f_Flag)
+										{
+											this.dataGridView_Wless.Rows[num8].DefaultCellStyle.BackColor = Color.White;
+											this.dataGridView_Wless.Rows[num8].ReadOnly = false;
+										}
+										num8++;
+									} while (num8 < this.dataGridView_Wless.RowCount);
+								}
+							}
+							break;
+						}
+
+						// The copy selection is spent once the paste is confirmed and a start row
+						// exists, so a second paste needs a new copy.
+						this.m_selectedNumberList.Clear();
+						// 選択済みの情報を初期化
+						InitSelectArray();
+
+						this.lockDataGridViewChanging = false;
+					}
+				}
+			}
+		}
+
+
+		/// <summary>
+		/// 削除ボタンクリック処理
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void btnDel_Click(object sender, EventArgs e)
+		{
+			// Rows are reset where m_selectArray[row] is true. m_selectArray needs at least as
+			// many entries as the active grid has rows.
+			bool select_flag = true;
+			DialogResult result;
+			int j, k, num, num2, num3, num4, num5, num6, num7;
+			string caption;
+			string message = this.GetMessageString(OperationKind.Delete);
+			caption = "削除の確認";
+
+			// メッセージ表示して削除
+			result = MessageBox.Show(message, caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+			// Delete resets rows through InitRow instead of removing them, so row count and
+			// indexes stay fixed.
+			if (result == DialogResult.Yes)
+			{
+				this.lockDataGridViewChanging = true;
+
+				switch (this.m_SetMode)
+				{
+					// 個別電話帳登録
+					case TelEditMenuKind.Menu_Tel:
+					case TelEditMenuKind.SearchResults:
+					{
+						// 選択された行の初期化
+						num5 = 0;
+						if (0 < this.dataGridView1.Rows.Count)
+						{
+							do
+							{
+								if (this.m_selectArray[num5] == select_flag)
+								{
+									InitRow(this.dataGridView1.Rows[num5]);
+								}
+								num5++;
+								// Inside a do-while, continue jumps to the while condition, so the
+								// loop runs the same with or without it.
+								continue;
+
+							} while (num5 < this.dataGridView1.Rows.Count);
+						}
+					}
+					break;
+
+					case TelEditMenuKind.Menu_Tsushin:
+					{
+						// 選択された行の初期化
+						num4 = 0;
+						if (0 < this.dataGridView_Group.Rows.Count)
+						{
+							do
+							{
+								if (this.m_selectArray[num4] == select_flag)
+								{
+									InitRow(this.dataGridView_Group.Rows[num4]);
+								}
+								num4++;
+								continue;
+							} while (num4 < this.dataGridView_Group.Rows.Count);
+						}
+					}
+					break;
+
+					case TelEditMenuKind.Menu_Sousa:
+					{
+						// 選択された行の初期化
+						num3 = 0;
+						if (0 < this.dataGridView_Aite.Rows.Count)
+						{
+							do
+							{
+								if (this.m_selectArray[num3] == select_flag)
+								{
+									InitRow(this.dataGridView_Aite.Rows[num3]);
+								}
+								num3++;
+								continue;
+							} while (num3 < this.dataGridView_Aite.Rows.Count);
+						}
+					}
+					break;
+
+					case TelEditMenuKind.Menu_Ippan:
+					{
+						// 選択された行の初期化
+						num2 = 0;
+						if (0 < this.dataGridView_Add.Rows.Count)
+						{
+							do
+							{
+								if (this.m_selectArray[num2] == select_flag)
+								{
+									InitRow(this.dataGridView_Add.Rows[num2]);
+								}
+								num2++;
+								continue;
+							} while (num2 < this.dataGridView_Add.Rows.Count);
+						}
+					}
+					break;
+
+					case TelEditMenuKind.Menu_Naisen:
+					{
+						// 選択された行の初期化
+						num6 = 0;
+						if (0 < this.dataGridView_Naisen.Rows.Count)
+						{
+							do
+							{
+								if (this.m_selectArray[num6] == select_flag)
+								{
+									InitRow(this.dataGridView_Naisen.Rows[num6]);
+								}
+								num6++;
+								continue;
+
+							} while (num6 < this.dataGridView_Naisen.Rows.Count);
+						}
+					}
+					break;
+
+					case TelEditMenuKind.Menu_Kobetsu:
+					{
+						// 選択された行の初期化
+						num7 = 0;
+						if (0 < this.dataGridView_Tokuban.Rows.Count)
+						{
+							do
+							{
+								if (this.m_selectArray[num7] == select_flag)
+								{
+									InitRow(this.dataGridView_Tokuban.Rows[num7]);
+								}
+								num7++;
+								continue;
+
+							} while (num7 < this.dataGridView_Tokuban.Rows.Count);
+						}
+
+					}
+					break;
+
+					case TelEditMenuKind.Menu_WirelessConfig:
+					{
+						num = 0;
+						if (0 < this.dataGridView_Wless.Rows.Count)
+						{
+							do
+							{
+								if (this.m_selectArray[num] == select_flag)
+								{
+									InitRow(this.dataGridView_Wless.Rows[num]);
+								}
+								num++;
+
+							} while (num < this.dataGridView_Wless.Rows.Count);
+						}
+					}
+					break;
+				}
+
+				// 選択済みの情報を初期化
+				InitSelectArray();
+
+				this.lockDataGridViewChanging = false;
+
+			}
+		}
+
+
+		/// <summary>
+		/// KeyPressイベント
+		/// </summary>
+		/// <param name="sender"></param>
+		/// <param name="e"></param>
+		private void TelEditForm_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			// Character 27 is Esc.
+			if (e.KeyChar == (char)27)    // ESCキーで選択取り消し
+			{
+				// Esc does nothing unless a copy selection is pending.
+				if (this.m_selectedNumberList.Count > 0)
+				{
+					this.lockDataGridViewChanging = true;
+
+					int i, j, k, num;
+					Color c, c1, c2, c3;
+
+					switch (this.m_SetMode)
+					{
+						case TelEditMenuKind.Menu_Tel:
+						case TelEditMenuKind.SearchResults:
+						{
+							// 個別電話帳登録フォーム
+							i = 0;
+							if (0 < this.dataGridView1.Rows.Count)
+							{
+								do
+								{
+									// Unlocks and recolours every row, whether selected or not,
+									// using the same "99" rule as paste.
+									this.dataGridView1.Rows[i].ReadOnly = false;
+									this.dataGridView1.Rows[i].DefaultCellStyle.BackColor = Color.White;
+									this.dataGridView1.Rows[i].Cells["Column18"].Style.BackColor = Color.Silver;
+									if (this.dataGridView1.Rows[i].Cells["Column18"].Value.ToString() == "99")
+									{
+										// 新規情報なら背景を灰色にする(内線番号以外)
+										this.dataGridView1.Rows[i].Cells["Column11"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[i].Cells["Column12"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[i].Cells["Column13"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[i].Cells["Column14"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[i].Cells["Column15"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[i].Cells["Column16"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[i].Cells["Column17"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[i].Cells["マイ電話帳登録電話機"].Style.BackColor = Color.White;
+									}
+									else
+									{
+										this.dataGridView1.Rows[i].Cells["Column11"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[i].Cells["Column12"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[i].Cells["Column13"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[i].Cells["Column14"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[i].Cells["Column15"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[i].Cells["Column16"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[i].Cells["Column17"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[i].Cells["マイ電話帳登録電話機"].Style.BackColor = Color.Silver;
+									}
+
+									i = i + 1;
+								} while (i < this.dataGridView1.Rows.Count);
+							}
+							// All three selection lists are cleared together, and the paste button
+							// is disabled until the next copy.
+							this.m_selectedNumberList.Clear();
+							this.m_selectedRowList.Clear();
+							this.m_selectedRowListData.Clear();
+							this.btnPast.Enabled = false;
+						}
+						break;
+
+						// For these tables Esc changes nothing and leaves the selection lists set.
+						// The lock flag is still toggled around the switch.
+						case TelEditMenuKind.Menu_Tsushin:
+							break;
+
+						case TelEditMenuKind.Menu_Sousa:
+							break;
+
+						case TelEditMenuKind.Menu_Ippan:
+							break;
+
+						case TelEditMenuKind.Menu_Naisen:
+						{
+							num = 0;
+							if (0 < this.dataGridView_Naisen.Rows.Count)
+							{
+								do
+								{
+									// This table only has row-level colour, so unlocking and
+									// whitening the row is enough.
+									this.dataGridView_Naisen.Rows[num].ReadOnly = false;
+									this.dataGridView_Naisen.Rows[num].DefaultCellStyle.BackColor = Color.White;
+
+									num++;
+								} while (num < this.dataGridView_Naisen.Rows.Count);
+							}
+							this.m_selectedNumberList.Clear();
+							this.m_selectedRowList.Clear();
+							this.m_selectedRowListData.Clear();
+							this.btnNaisenPast.Enabled = false;
+						}
+						break;
+
+						case TelEditMenuKind.Menu_Kobetsu:
+						{
+							k = 0;
+							if (0 < this.dataGridView_Tokuban.Rows.Count)
+							{
+								do
+								{
+									this.dataGridView_Tokuban.Rows[k].ReadOnly = false;
+									this.dataGridView_Tokuban.Rows[k].DefaultCellStyle.BackColor = Color.White;
+
+									k = k + 1;
+								} while (k < this.dataGridView_Tokuban.Rows.Count);
+							}
+							this.m_selectedNumberList.Clear();
+							this.m_selectedRowList.Clear();
+							this.m_selectedRowListData.Clear();
+							this.btnTokubanPast.Enabled = false;
+						}
+						break;
+
+						case TelEditMenuKind.Menu_WirelessConfig:
+						{
+							j = 0;
+							if (0 < this.dataGridView_Wless.Rows.Count)
+							{
+								do
+								{
+									this.dataGridView_Wless.Rows[j].ReadOnly = false;
+									this.dataGridView_Wless.Rows[j].DefaultCellStyle.BackColor = Color.White;
+
+									j = j + 1;
+								} while (j < this.dataGridView_Wless.Rows.Count);
+							}
+							this.m_selectedNumberList.Clear();
+							this.m_selectedRowList.Clear();
+							this.m_selectedRowListData.Clear();
+							this.btnWlessPast.Enabled = false;
+						}
+						break;
+					}
+
+					this.lockDataGridViewChanging = false;
+				}
+			}
+
+		}
+	}
+}
