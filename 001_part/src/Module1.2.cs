@@ -5,63 +5,6 @@ using System.Security;
 
 internal partial class Module1
 {
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe sbyte* oqy(ATL.fp* p0);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.StdCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern void AfxThrowInvalidArgException();
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int ktk(CDialog* p0, sbyte* p1, CWnd* p2);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int orm(CDialog* p0);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void orn(CDialog* p0);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.StdCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void DDX_Control(CDataExchange* p0, int p1, CWnd* p2);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe CWnd* osc(CWnd* p0, int p1);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int osd(CWnd* p0, int p1);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.StdCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.StdCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
-    [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.PreserveSig|MethodImplOptions.Unmanaged)]
-    internal static extern void ttelcpy(int p0, int p1, int p2);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void oww(CWnd* p0, sbyte* p1);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int oxa(CDialog* p0);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int oxi(CWnd* p0);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.Cdecl)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern sbyte oxn();
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void oyd(CWnd* p0);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void oyj(CStringArray* p0, int p1, int p2);
-    [DllImport("", EntryPoint="", SetLastError=true, CallingConvention=CallingConvention.ThisCall)] [SuppressUnmanagedCodeSecurity()]
-    [MethodImplAttribute(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void oyk(CStringArray* p0, int p1, ATL.ca* p2);
     /// <summary>
     /// Decides whether the character at offset 62 may follow a backslash as itself, under the flag
     /// bits at offset 68.

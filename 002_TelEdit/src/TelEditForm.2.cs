@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using TelEdit.View;
 
 namespace TelEdit
 {
@@ -25,6 +26,7 @@ namespace TelEdit
         protected List<DataGridViewRow> m_selectedRowList = new List<DataGridViewRow>(); // 選択行格納用リスト(元の行)
         protected List<DataGridViewRow> m_selectedRowListData = new List<DataGridViewRow>(); // 選択行格納用リスト(Data)
         protected List<string> m_selectedNumberList = new List<string>(); // 番号格納用リスト
+        protected List<string> m_selectedNumberListPast = new List<string>(); // 貼り付け先番号格納用リスト
         protected TelEditMenuKind m_seletKind = TelEditMenuKind.Menu_Tel;
         public List<DataGridViewRow> m_SearchResultsList = null;
         public Button btnPast;
@@ -32,6 +34,10 @@ namespace TelEdit
         public Button btnTokubanPast;
         public DataGridView dataGridView_Tokuban;
         public DataGridView dataGridView_Naisen;
+        public DataGridView dataGridView_Group;
+        public DataGridView dataGridView_Aite;
+        public DataGridView dataGridView_Add;
+        public bool m_bSerch = false;   // 検索モード
         public Button btnNaisenPast;
 
         /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using TelEdit.View;
 
 
 namespace TelEdit
@@ -250,10 +251,8 @@ namespace TelEdit
 									} while (k < this.dataGridView1.RowCount);
 								}
 
-								// In search mode, grid rows whose extension appears in a moved
-								// number are also reset, unless they were pasted over.
-								// String.Contains matches substrings, so "12" matches inside
-								// "123".
+								// In search mode, grid rows whose number is a moved number are
+								// also reset, unless they were pasted over.
 								if (this.m_bSerch == true || this.m_SetMode == TelEditMenuKind.SearchResults)
 								{
 									if (select_flag == true) // 移動もしくは上書き
@@ -269,7 +268,7 @@ namespace TelEdit
 												{
 													do
 													{
-														if (this.m_selectedNumberList[j].Contains(this.dataGridView1[1, k].Value.ToString()) &&
+														if (this.m_selectedNumberList[j] == this.dataGridView1[1, k].Value.ToString() &&
 															(!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j])))
 														{
 															InitRow(this.dataGridView1.Rows[k]);

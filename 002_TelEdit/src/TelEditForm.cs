@@ -10,49 +10,25 @@ namespace TelEdit
     public partial class TelEditForm : Form
     {
         // 共通領域変数宣言 =============================================================================
-        private DataGridViewComboBoxColumn Column11;
-        private DataGridViewComboBoxColumn Column12;
-        private DataGridViewComboBoxColumn Column13;
-        private DataGridViewComboBoxColumn Column14;
-        private DataGridViewComboBoxColumn マイ電話帳登録電話機;
-        private DataGridViewComboBoxColumn Column15;
-        private DataGridViewTextBoxColumn Column16;
-        private DataGridViewTextBoxColumn Column17;
-        private DataGridViewTextBoxColumn Column18;
-        public DataGridView dataGridView_Wless;
         public Button button11;
         public Button btnWlessCut;
-        public Button btnWlessPast;
         public Button btnWlessCopy;
 
-        public TelEditMenuKind m_SetMode;
-        public bool lockDataGridViewChanging = false;
-        protected bool[] m_selectArray;
-        protected List<DataGridViewRow> m_selectedRowList;
-        protected List<DataGridViewRow> m_selectedRowListData;
-        protected List<string> m_selectedNumberList;
-        protected TelEditMenuKind m_seletKind;
-        public List<DataGridViewRow> m_SearchResultsList;
         public Button btnDel;
-        public Button btnPast;
         public Button btnCut;
         public Button btnCopy;
         public Button btnNext;
         public Button btnPrev;
-        public DataGridView dataGridView1;
         public Button button33;
-        public Button btnTokubanPast;
         public Button btnTokubanCut;
         public Button btnTokubanCopy;
-        public DataGridView dataGridView_Tokuban;
-        public DataGridView dataGridView_Naisen;
         public Button button26;
         public Button btnNaisenCut;
-        public Button btnNaisenPast;
         public Button btnNaisenCopy;
         public Button button17;
         public Button button2;
         public Button button1;
+        private int m_ShowSearchIdx = 0;     // 表示中の検索結果ページ
 
         // グリッドビューイベント =======================================================================
         /// <summary>
@@ -384,6 +360,8 @@ namespace TelEdit
         //-----------------------------------------
         public void ShowSearchRows(int showidx)
         {
+            // 表示ページを控える
+            m_ShowSearchIdx = showidx;
             // 表示データクリア
             dataGridView1.Rows.Clear();
 
@@ -426,6 +404,21 @@ namespace TelEdit
                 btnNext.Enabled = false;
             }
         }
+        //-----------------------------------------
+        // 検索データ前ページ・次ページ表示
+        //-----------------------------------------
+        private void btnPrev_Click(object sender, EventArgs e)
+        {
+            ShowSearchRows(m_ShowSearchIdx - 1);
+            InitSelectArray();
+        }
+
+        private void btnNext_Click(object sender, EventArgs e)
+        {
+            ShowSearchRows(m_ShowSearchIdx + 1);
+            InitSelectArray();
+        }
+
         /// <summary>
         /// Resets a row to its blank state for the current list kind. Which cells are cleared and
         /// their positions must match that grid's column layout.

@@ -1,0 +1,81 @@
+// The host's part, done by an example: the shipped host (CTelEditFormManage in 001_part) fills
+// TelEditForm's grids with the phone system's lists and shows it; its native half can't run
+// here, so this fills them with numbered sample rows. An optional number prefix hands the
+// phonebook rows whose number starts with it to the form as search results.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using TelEdit;
+using TelEdit.View;
+
+static class Program
+{
+    [STAThread]
+    static void Main(string[] args)
+    {
+        Application.EnableVisualStyles();
+        TelEditForm form = new TelEditForm();
+        form.lockDataGridViewChanging = true;
+
+        // 電話帳データ: グループ "0"、各コンボは先頭項目
+        for (int n = 1; n <= 100; n++)
+        {
+            int r = form.dataGridView1.Rows.Add();
+            DataGridViewRow row = form.dataGridView1.Rows[r];
+            row.Cells[0].Value = "False";
+            row.Cells[1].Value = n.ToString();
+            row.Cells[2].Value = "名前" + n;
+            row.Cells[3].Value = "";
+            row.Cells[4].Value = "";
+            row.Cells[7].Value = "";
+            row.Cells[10].Value = "";
+            foreach (int c in new[] { 5, 6, 8, 9, 11, 12, 13, 14, 15 })
+            {
+                row.Cells[c].Value = ((DataGridViewComboBoxCell)row.Cells[c]).Items[0];
+            }
+            row.Cells[16].Value = "000";
+            row.Cells[17].Value = "000";
+            row.Cells["Column18"].Value = "0";
+        }
+        Fill(form.dataGridView_Group, 16, "グループ");
+        Fill(form.dataGridView_Aite, 16, "区分");
+        Fill(form.dataGridView_Add, 16, "定型文");
+        Fill(form.dataGridView_Naisen, 32, "内線");
+        Fill(form.dataGridView_Tokuban, 16, "特番");
+        Fill(form.dataGridView_Wless, 16, "ボタン");
+
+        // 検索結果: 番号が引数で始まる電話帳データ
+        if (args.Length > 0)
+        {
+            form.m_SearchResultsList = new List<DataGridViewRow>();
+            form.ClearSearchData();
+            foreach (DataGridViewRow row in form.dataGridView1.Rows)
+            {
+                if (row.Cells[1].Value.ToString().StartsWith(args[0]))
+                    form.SetSearchData(row);
+            }
+            form.m_SetMode = TelEditMenuKind.Menu_Search;
+            form.m_bSerch = true;
+            form.ShowSearchRows(0);
+        }
+
+        form.lockDataGridViewChanging = false;
+        form.InitSelectArray();
+        Application.Run(form);
+    }
+
+    // 番号は 1 から、読み取り専用でない列には名称
+    static void Fill(DataGridView grid, int count, string name)
+    {
+        for (int n = 1; n <= count; n++)
+        {
+            int r = grid.Rows.Add();
+            grid.Rows[r].Cells[0].Value = "False";
+            grid.Rows[r].Cells[1].Value = n.ToString();
+            for (int c = 2; c < grid.ColumnCount; c++)
+            {
+                grid.Rows[r].Cells[c].Value = grid.Columns[c].ReadOnly ? "-" : name + n + "-" + (c - 1);
+            }
+        }
+    }
+}
