@@ -112,6 +112,7 @@ namespace TelEdit
             this.Controls.Add(this.tabControl1);
             this.KeyPreview = true;
             this.KeyPress += new KeyPressEventHandler(this.TelEditForm_KeyPress);
+            this.KeyPress += (s, e) => this.tabControl1.SelectedTab.Invalidate(true);
             this.Text = "TelEdit";
         }
 
@@ -153,6 +154,11 @@ namespace TelEdit
         {
             FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true };
             panel.Controls.AddRange(buttons);
+            foreach (Button button in buttons)
+            {
+                // Mono does not repaint a row whose DefaultCellStyle changed
+                button.Click += (s, e) => grid.Invalidate();
+            }
             TabPage page = new TabPage(title);
             page.Controls.Add(grid);
             page.Controls.Add(panel);
