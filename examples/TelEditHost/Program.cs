@@ -1,7 +1,8 @@
 // The host's part, done by an example: the shipped host (CTelEditFormManage in 001_part) fills
 // TelEditForm's grids with the phone system's lists and shows it; its native half can't run
-// here, so this fills them with numbered sample rows. An optional number prefix hands the
-// phonebook rows whose number starts with it to the form as search results.
+// here, so this fills them with numbered sample rows. Its phonebook has 300 entries, of which
+// the grid shows the first 100, as the shipped host's does; an optional number prefix hands
+// every entry whose number starts with it to the form as search results.
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -17,11 +18,21 @@ static class Program
         TelEditForm form = new TelEditForm();
         form.lockDataGridViewChanging = true;
 
-        // 電話帳データ: グループ "0"、各コンボは先頭項目
-        for (int n = 1; n <= 100; n++)
+        // 電話帳データ: グループ "0"、各コンボは先頭項目。表に出すのは先頭 100 件
+        List<DataGridViewRow> phonebook = new List<DataGridViewRow>();
+        for (int n = 1; n <= 300; n++)
         {
-            int r = form.dataGridView1.Rows.Add();
-            DataGridViewRow row = form.dataGridView1.Rows[r];
+            DataGridViewRow row;
+            if (n <= 100)
+            {
+                row = form.dataGridView1.Rows[form.dataGridView1.Rows.Add()];
+            }
+            else
+            {
+                row = new DataGridViewRow();
+                row.CreateCells(form.dataGridView1);
+            }
+            phonebook.Add(row);
             row.Cells[0].Value = "False";
             row.Cells[1].Value = n.ToString();
             row.Cells[2].Value = "名前" + n;
@@ -35,7 +46,7 @@ static class Program
             }
             row.Cells[16].Value = "000";
             row.Cells[17].Value = "000";
-            row.Cells["Column18"].Value = "0";
+            row.Cells[18].Value = "0";
         }
         Fill(form.dataGridView_Group, 16, "グループ");
         Fill(form.dataGridView_Aite, 16, "区分");
@@ -44,12 +55,12 @@ static class Program
         Fill(form.dataGridView_Tokuban, 16, "特番");
         Fill(form.dataGridView_Wless, 16, "ボタン");
 
-        // 検索結果: 番号が引数で始まる電話帳データ
+        // 検索結果: 番号が引数で始まる電話帳データ (全 300 件から)
         if (args.Length > 0)
         {
             form.m_SearchResultsList = new List<DataGridViewRow>();
             form.ClearSearchData();
-            foreach (DataGridViewRow row in form.dataGridView1.Rows)
+            foreach (DataGridViewRow row in phonebook)
             {
                 if (row.Cells[1].Value.ToString().StartsWith(args[0]))
                     form.SetSearchData(row);
