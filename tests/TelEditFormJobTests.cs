@@ -90,6 +90,17 @@ namespace TelEdit.Tests
                 AssertCleared(g.Rows[1]);
                 Assert.DoesNotContain(g.Rows.Cast<DataGridViewRow>(), r => r.ReadOnly);
                 Assert.Equal(Color.White, g.Rows[0].DefaultCellStyle.BackColor);
+
+                // Two rows cut, one row left below the start: the record not pasted stays put.
+                object[] row17 = FormHost.Values(g.Rows[17]), row18 = FormHost.Values(g.Rows[18]);
+                FormHost.Tick(g, 17, 18);
+                f.btnCut.PerformClick();
+                FormHost.Tick(g, 19);
+                Assert.Equal("移動の確認", host.Click(f.btnPast));
+                AssertHolds(row17, g.Rows[19], PhonebookData);
+                AssertCleared(g.Rows[17]);
+                AssertHolds(row18, g.Rows[18], PhonebookData);
+                Assert.DoesNotContain(g.Rows.Cast<DataGridViewRow>(), r => r.ReadOnly);
             }
         }
 
@@ -184,6 +195,14 @@ namespace TelEdit.Tests
                 Assert.Equal("削除の確認", host.Click(btnDel));
                 Assert.All(data, c => Assert.Equal("", g[c, 6].Value));
                 AssertHolds(row7, g.Rows[7], data);
+
+                object[] row8 = FormHost.Values(g.Rows[8]);
+                FormHost.Tick(g, 7, 8);
+                btnCut.PerformClick();
+                FormHost.Tick(g, 9);
+                Assert.Equal("移動の確認", host.Click(btnPast));
+                AssertHolds(row7, g.Rows[9], data);
+                AssertHolds(row8, g.Rows[8], data);
             }
         }
 

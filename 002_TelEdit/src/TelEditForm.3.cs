@@ -83,7 +83,8 @@ namespace TelEdit
 								{
 									// The loop runs to the last grid row even after every record
 									// is pasted, so column 0 is cleared on all rows below the
-									// start. Records beyond the end of the grid are dropped.
+									// start. Records beyond the end of the grid are not pasted; outside
+									// search mode their source rows keep their data.
 									while (true)
 									{
 										this.dataGridView1[0, tI].Value = "False";
@@ -183,12 +184,13 @@ namespace TelEdit
 								{
 									j = 0;
 									// m_selectedNumberList and m_selectedRowList are indexed
-									// together, so they need at least as many rows as numbers.
+									// together, so they need at least as many rows as numbers. Only
+									// the first i, the records pasted, have moved.
 									if (0 < this.m_selectedNumberList.Count)
 									{
 										do
 										{
-											if (!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
+											if (j < i && !this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
 											{
 												InitRow(this.m_selectedRowList[j]);
 											}
@@ -379,7 +381,7 @@ namespace TelEdit
 									{
 										do
 										{
-											if (!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
+											if (j < i && !this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
 											{
 												InitRow(this.m_selectedRowList[j]);
 											}
@@ -440,7 +442,7 @@ namespace TelEdit
 									{
 										do
 										{
-											if (!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
+											if (j < i && !this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
 											{
 												InitRow(this.m_selectedRowList[j]);
 											}
@@ -507,7 +509,7 @@ namespace TelEdit
 									{
 										do
 										{
-											if (!this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
+											if (j < i && !this.m_selectedNumberListPast.Contains(this.m_selectedNumberList[j]))
 											{
 												InitRow(this.m_selectedRowList[j]);
 											}
