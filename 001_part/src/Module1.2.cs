@@ -371,7 +371,7 @@ internal partial class Module1
         // is touched.
         if (_Count2 < _Last - _First)
         {
-            while (0 < --_Count2)
+            for (; 0 < _Count2; --_Count2)
             {
                 sbyte* _Mark;
                 sbyte* _Q;
