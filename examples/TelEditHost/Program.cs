@@ -1,4 +1,4 @@
-// The host's part, done by an example: the shipped host (CTelEditFormManage in 001_part) fills
+// The host's part, done by an example: the shipped host (CTelEditFormManage in Module1) fills
 // TelEditForm's grids with the phone system's lists and shows it; its native half can't run
 // here, so this fills them with numbered sample rows. Its phonebook has 300 entries, of which
 // the grid shows the first 100, as the shipped host's does; an optional number prefix hands
