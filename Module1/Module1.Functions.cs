@@ -473,24 +473,24 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
         uint _Count = (uint)(int)(_Last - _First);
         return ((sbyte*)((sbyte*)memmove(_Dest, _First, _Count)) + (int)_Count);
     }
-    internal static unsafe void nzh(CWnd* self, uint nIDEvent)
+    internal static unsafe void OnTimer(CWnd* self, uint nIDEvent)
     {
-        oxi(self);
+        Default(self);
         return;
     }
     /// <summary>
     /// The base exchange runs first, then control IDs 2, 1295, 1294 and 1077 are bound to the
     /// members at offsets 148, 264, 380 and 496.
     /// </summary>
-    internal static unsafe void nzm(CMenuDlg* self, CDataExchange* pDX)
+    internal static unsafe void DoDataExchange(CMenuDlg* self, CDataExchange* pDX)
     {
-        kth((CWnd*)self, pDX);
+        DoDataExchange((CWnd*)self, pDX);
         DDX_Control(pDX, 2, (CWnd*)(((sbyte*)self) + 148U));
         DDX_Control(pDX, 1295, (CWnd*)(((sbyte*)self) + 264U));
         DDX_Control(pDX, 1294, (CWnd*)(((sbyte*)self) + 380U));
         DDX_Control(pDX, 1077, (CWnd*)(((sbyte*)self) + 496U));
     }
-    internal static unsafe AFX_MSGMAP* nzn(CMenuDlg* self)
+    internal static unsafe AFX_MSGMAP* GetMessageMap(CMenuDlg* self)
     {
         return nzo();
     }
@@ -498,13 +498,13 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     /// Timer handler. The control at offset 496, bound to ID 1077, is enabled only when lom returns
     /// 0. The base handler is always called afterwards.
     /// </summary>
-    internal static unsafe void nzp(CMenuDlg* self, uint nIDEvent)
+    internal static unsafe void OnTimer(CMenuDlg* self, uint nIDEvent)
     {
         if (lom((CEasyHttpServer*)(((sbyte*)self) + 612U)) ==  0)
         {
-            osd((CWnd*)(((sbyte*)self) + 496U), 1);
+            EnableWindow((CWnd*)(((sbyte*)self) + 496U), 1);
         }
-        nzh((CWnd*)self, nIDEvent);
+        OnTimer((CWnd*)self, nIDEvent);
         return;
     }
     /// <summary>
@@ -532,22 +532,22 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     /// <summary>
     /// Enables or disables buttons 1294, 1295, 1077 and 2 all together.
     /// </summary>
-    internal static unsafe void nzz(CMenuDlg* self, [MarshalAsAttribute(UnmanagedType.U1)] bool En)
+    internal static unsafe void EnableButtons(CMenuDlg* self, [MarshalAsAttribute(UnmanagedType.U1)] bool En)
     {
-        CButton* pbutton2 = (CButton*)osc(((CWnd*)self), 1294);
-        CButton* pbutton1 = (CButton*)osc(((CWnd*)self), 1295);
-        CButton* pbutton3 = (CButton*)osc(((CWnd*)self), 1077);
-        CButton* pbutton4 = (CButton*)osc(((CWnd*)self), 2);
-        CMenu* pm = lbd((CWnd*)self, En ? 1 : 0);
-        osd((CWnd*)pbutton2, En ? 1 : 0);
-        osd((CWnd*)pbutton1, En ? 1 : 0);
-        osd((CWnd*)pbutton3, En ? 1 : 0);
-        osd((CWnd*)pbutton4, En ? 1 : 0);
+        CButton* pbutton2 = (CButton*)GetDlgItem(((CWnd*)self), 1294);
+        CButton* pbutton1 = (CButton*)GetDlgItem(((CWnd*)self), 1295);
+        CButton* pbutton3 = (CButton*)GetDlgItem(((CWnd*)self), 1077);
+        CButton* pbutton4 = (CButton*)GetDlgItem(((CWnd*)self), 2);
+        CMenu* pm = GetSystemMenu((CWnd*)self, En ? 1 : 0);
+        EnableWindow((CWnd*)pbutton2, En ? 1 : 0);
+        EnableWindow((CWnd*)pbutton1, En ? 1 : 0);
+        EnableWindow((CWnd*)pbutton3, En ? 1 : 0);
+        EnableWindow((CWnd*)pbutton4, En ? 1 : 0);
         // Only the disabling path changes the menu item: 61536 is SC_CLOSE and 1 is MF_GRAYED,
         // which greys out the close box.
         if (!En)
         {
-            lbc(pm, (uint)61536, (uint)1);
+            EnableMenuItem(pm, (uint)61536, (uint)1);
         }
         return;
     }
@@ -583,21 +583,21 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
         oyd((CWnd*)self);
         return;
     }
-    internal static unsafe void obu(CNaisenMenuDlg* self, CDataExchange* pDX)
+    internal static unsafe void DoDataExchange(CNaisenMenuDlg* self, CDataExchange* pDX)
     {
-        kth((CWnd*)self, pDX);
+        DoDataExchange((CWnd*)self, pDX);
         return;
     }
-    internal static unsafe AFX_MSGMAP* obv(CNaisenMenuDlg* self)
+    internal static unsafe AFX_MSGMAP* GetMessageMap(CNaisenMenuDlg* self)
     {
         return obw();
     }
-    internal static unsafe int occ(CNaisenMenuDlg* self)
+    internal static unsafe int OnInitDialog(CNaisenMenuDlg* self)
     {
-        orm((CDialog*)self);
-        CButton* pbutton2 = (CButton*)osc(((CWnd*)self), 1294);
-        CButton* pbutton1 = (CButton*)osc(((CWnd*)self), 1295);
-        CButton* pbutton3 = (CButton*)osc(((CWnd*)self), 1077);
+        OnInitDialog((CDialog*)self);
+        CButton* pbutton2 = (CButton*)GetDlgItem(((CWnd*)self), 1294);
+        CButton* pbutton1 = (CButton*)GetDlgItem(((CWnd*)self), 1295);
+        CButton* pbutton3 = (CButton*)GetDlgItem(((CWnd*)self), 1077);
         return 1;
     }
     internal static unsafe void ocd(CNaisenMenuDlg* self)
@@ -612,7 +612,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     internal static unsafe void oce(CNaisenMenuDlg* self)
     {
         SetHistoryType = 0;
-        ocq(self, false);
+        EnableButtons(self, false);
         int mode = ((int)ReadWrite);
         if (mode ==  1)
         {
@@ -626,7 +626,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
             }
         }
         // The controls come back only after oci or ocj returns.
-        ocq(self, true);
+        EnableButtons(self, true);
         return;
     }
     /// <summary>
@@ -635,7 +635,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     internal static unsafe void ocf(CNaisenMenuDlg* self)
     {
         SetHistoryType = 1;
-        ocq(self, false);
+        EnableButtons(self, false);
         int mode = ((int)ReadWrite);
         if (mode ==  1)
         {
@@ -648,7 +648,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
                 ocj(self);
             }
         }
-        ocq(self, true);
+        EnableButtons(self, true);
         return;
     }
     /// <summary>
@@ -657,7 +657,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     internal static unsafe void ocg(CNaisenMenuDlg* self)
     {
         SetHistoryType = 2;
-        ocq(self, false);
+        EnableButtons(self, false);
         int mode = ((int)ReadWrite);
         if (mode ==  1)
         {
@@ -670,54 +670,54 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
                 ocj(self);
             }
         }
-        ocq(self, true);
+        EnableButtons(self, true);
         return;
     }
     /// <summary>
-    /// Same enabling and greying rules as nzz, applied to this dialog.
+    /// Same enabling and greying rules as EnableButtons, applied to this dialog.
     /// </summary>
-    internal static unsafe void ocq(CNaisenMenuDlg* self, [MarshalAsAttribute(UnmanagedType.U1)] bool En)
+    internal static unsafe void EnableButtons(CNaisenMenuDlg* self, [MarshalAsAttribute(UnmanagedType.U1)] bool En)
     {
-        CButton* pbutton2 = (CButton*)osc(((CWnd*)self), 1294);
-        CButton* pbutton1 = (CButton*)osc(((CWnd*)self), 1295);
-        CButton* pbutton3 = (CButton*)osc(((CWnd*)self), 1077);
-        CButton* pbutton4 = (CButton*)osc(((CWnd*)self), 2);
-        CMenu* pm = lbd((CWnd*)self, En ? 1 : 0);
-        osd((CWnd*)pbutton2, En ? 1 : 0);
-        osd((CWnd*)pbutton1, En ? 1 : 0);
-        osd((CWnd*)pbutton3, En ? 1 : 0);
-        osd((CWnd*)pbutton4, En ? 1 : 0);
+        CButton* pbutton2 = (CButton*)GetDlgItem(((CWnd*)self), 1294);
+        CButton* pbutton1 = (CButton*)GetDlgItem(((CWnd*)self), 1295);
+        CButton* pbutton3 = (CButton*)GetDlgItem(((CWnd*)self), 1077);
+        CButton* pbutton4 = (CButton*)GetDlgItem(((CWnd*)self), 2);
+        CMenu* pm = GetSystemMenu((CWnd*)self, En ? 1 : 0);
+        EnableWindow((CWnd*)pbutton2, En ? 1 : 0);
+        EnableWindow((CWnd*)pbutton1, En ? 1 : 0);
+        EnableWindow((CWnd*)pbutton3, En ? 1 : 0);
+        EnableWindow((CWnd*)pbutton4, En ? 1 : 0);
         if (!En)
         {
-            lbc(pm, (uint)61536, (uint)1);
+            EnableMenuItem(pm, (uint)61536, (uint)1);
         }
         return;
     }
-    internal static unsafe void oef(CNumErrDlg* self, CDataExchange* pDX)
+    internal static unsafe void DoDataExchange(CNumErrDlg* self, CDataExchange* pDX)
     {
-        kth((CWnd*)self, pDX);
+        DoDataExchange((CWnd*)self, pDX);
         return;
     }
-    internal static unsafe AFX_MSGMAP* oeg(CNumErrDlg* self)
+    internal static unsafe AFX_MSGMAP* GetMessageMap(CNumErrDlg* self)
     {
         return oeh();
     }
     /// <summary>
     /// 389 is passed as an integer resource id cast to a pointer, with no parent window.
     /// </summary>
-    internal static unsafe int oei(CNumErrDlg* self)
+    internal static unsafe int Create(CNumErrDlg* self)
     {
-        return ktk((CDialog*)self, (sbyte*)(uint)389, null);
+        return Create((CDialog*)self, (sbyte*)(uint)389, null);
     }
     /// <summary>
     /// Base initialisation runs before the message stored at offset 148 is copied into static 2568.
     /// Returning 1 lets the system set the focus.
     /// </summary>
-    internal static unsafe int oej(CNumErrDlg* self)
+    internal static unsafe int OnInitDialog(CNumErrDlg* self)
     {
-        orm((CDialog*)self);
-        CStatic* pstatic1 = (CStatic*)osc(((CWnd*)self), 2568);
-        oww((CWnd*)pstatic1, oqy((ATL.fp*)(((sbyte*)self) + 148U)));
+        OnInitDialog((CDialog*)self);
+        CStatic* pstatic1 = (CStatic*)GetDlgItem(((CWnd*)self), 2568);
+        SetWindowText((CWnd*)pstatic1, oqy((ATL.fp*)(((sbyte*)self) + 148U)));
         return 1;
     }
     internal static unsafe int oel(CNumErrDlg* self)
@@ -727,13 +727,13 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     /// <summary>
     /// Ignores the creation arguments except pParentWnd and uses template 389 as well.
     /// </summary>
-    internal static unsafe int oei(CNumErrDlg* self, sbyte* lpszClassName, sbyte* lpszWindowName, uint dwStyle, tagRECT* rect, CWnd* pParentWnd, uint nID, CCreateContext* pContext)
+    internal static unsafe int Create(CNumErrDlg* self, sbyte* lpszClassName, sbyte* lpszWindowName, uint dwStyle, tagRECT* rect, CWnd* pParentWnd, uint nID, CCreateContext* pContext)
     {
-        return ktk((CDialog*)self, (sbyte*)(uint)389, pParentWnd);
+        return Create((CDialog*)self, (sbyte*)(uint)389, pParentWnd);
     }
-    internal static unsafe void ohg(CStringArray* self)
+    internal static unsafe void RemoveAll(CStringArray* self)
     {
-        oyj(self, 0, -1);
+        SetSize(self, 0, -1);
     }
     /// <summary>
     /// Index must be in [0, count), where count is at offset 8; otherwise
@@ -751,10 +751,10 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     /// <summary>
     /// Appends at the current count and returns that index, which is 0 for an empty array.
     /// </summary>
-    internal static unsafe int ohi(CStringArray* self, ATL.ca* newElement)
+    internal static unsafe int Add(CStringArray* self, ATL.ca* newElement)
     {
         int nIndex = *(int*)(((sbyte*)self) + 8U);
-        oyk(self, nIndex, newElement);
+        SetAtGrow(self, nIndex, newElement);
         return nIndex;
     }
     internal static unsafe CTelEditFormManage* ohn(CTelEditFormManage* self)

@@ -309,12 +309,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
-    internal static extern unsafe int ktk(CDialog* p0, sbyte* p1, CWnd* p2);
+    internal static extern unsafe int Create(CDialog* p0, sbyte* p1, CWnd* p2);
 
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe int orm(CDialog* p0);
+    internal static extern unsafe int OnInitDialog(CDialog* p0);
 
     [SuppressUnmanagedCodeSecurity]
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
@@ -527,12 +527,12 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe CWnd* osc(CWnd* p0, int p1);
+    internal static extern unsafe CWnd* GetDlgItem(CWnd* p0, int p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe int osd(CWnd* p0, int p1);
+    internal static extern unsafe int EnableWindow(CWnd* p0, int p1);
 
     /// <summary>
     /// With p1 zero this returns the window's own copy of the system menu, which may be changed. A
@@ -2395,7 +2395,7 @@ internal partial class Module1
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void oww(CWnd* p0, sbyte* p1);
+    internal static extern unsafe void SetWindowText(CWnd* p0, sbyte* p1);
 
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
@@ -2608,7 +2608,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe int oxi(CWnd* p0);
+    internal static extern unsafe int Default(CWnd* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("", CallingConvention = CallingConvention.StdCall, EntryPoint = "", SetLastError = true)]
@@ -2935,12 +2935,12 @@ internal partial class Module1
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void oyj(CStringArray* p0, int p1, int p2);
+    internal static extern unsafe void SetSize(CStringArray* p0, int p1, int p2);
 
     [SuppressUnmanagedCodeSecurity]
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void oyk(CStringArray* p0, int p1, ATL.ca* p2);
+    internal static extern unsafe void SetAtGrow(CStringArray* p0, int p1, ATL.ca* p2);
 
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
@@ -3051,17 +3051,17 @@ internal partial class Module1
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void kth(CWnd* p0, CDataExchange* p1);
+    internal static extern unsafe void DoDataExchange(CWnd* p0, CDataExchange* p1);
 
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void lbc(CMenu* p0, uint p1, uint p2);
+    internal static extern unsafe void EnableMenuItem(CMenu* p0, uint p1, uint p2);
 
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe CMenu* lbd(CWnd* p0, int p1);
+    internal static extern unsafe CMenu* GetSystemMenu(CWnd* p0, int p1);
 
     [DllImport("", CallingConvention = CallingConvention.ThisCall, EntryPoint = "", SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
