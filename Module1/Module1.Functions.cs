@@ -13,7 +13,7 @@ internal partial class Module1
     internal static unsafe bool nuv(std.tr1.bqe* self)
     {
         bool isEscapedChar =
-            ((*(int*)(((sbyte*)self) + 68U) & 4194304) != 0 && !npf(*(int*)(((sbyte*)self) + 52U), *(((sbyte*)self) + 62U), (short)263) && (*(((sbyte*)self) + 62U) != 95))
+            ((*(int*)(((sbyte*)self) + 68U) & 4194304) != 0 && !npf(*(int*)(((sbyte*)self) + 52U), *(((sbyte*)self) + 62U), 263) && (*(((sbyte*)self) + 62U) != 95))
             || ((*(int*)(((sbyte*)self) + 68U) & 4194304) == 0 && ((*(((sbyte*)self) + 62U) == 46) || (*(((sbyte*)self) + 62U) == 91) || (*(((sbyte*)self) + 62U) == 92) || (*(((sbyte*)self) + 62U) == 42) || (*(((sbyte*)self) + 62U) == 124) || (*(((sbyte*)self) + 62U) == 94) || (*(((sbyte*)self) + 62U) == 36)))
             || ((*(int*)(((sbyte*)self) + 68U) & 8388608) != 0 && ((*(((sbyte*)self) + 62U) == 40) || (*(((sbyte*)self) + 62U) == 41) || (*(((sbyte*)self) + 62U) == 43) || (*(((sbyte*)self) + 62U) == 63) || (*(((sbyte*)self) + 62U) == 123) || (*(((sbyte*)self) + 62U) == 125)))
             || ((*(int*)(((sbyte*)self) + 68U) & 16777216) != 0 && ((*(((sbyte*)self) + 62U) == 34) || (*(((sbyte*)self) + 62U) == 47)));
@@ -32,33 +32,33 @@ internal partial class Module1
     [return: MarshalAsAttribute(UnmanagedType.U1)]
     internal static unsafe bool nuw(std.tr1.bqe* self, sbyte escapeChar)
     {
-        if (((int)escapeChar) == 102)
+        if (escapeChar == 102)
         {
-            *(short*)(((sbyte*)self) + 60U) = (short)12;
+            *(short*)(((sbyte*)self) + 60U) = 12;
         }
         else
         {
-            if (((int)escapeChar) == 110)
+            if (escapeChar == 110)
             {
-                *(short*)(((sbyte*)self) + 60U) = (short)10;
+                *(short*)(((sbyte*)self) + 60U) = 10;
             }
             else
             {
-                if (((int)escapeChar) == 114)
+                if (escapeChar == 114)
                 {
-                    *(short*)(((sbyte*)self) + 60U) = (short)13;
+                    *(short*)(((sbyte*)self) + 60U) = 13;
                 }
                 else
                 {
-                    if (((int)escapeChar) == 116)
+                    if (escapeChar == 116)
                     {
-                        *(short*)(((sbyte*)self) + 60U) = (short)9;
+                        *(short*)(((sbyte*)self) + 60U) = 9;
                     }
                     else
                     {
-                        if (((int)escapeChar) == 118)
+                        if (escapeChar == 118)
                         {
-                            *(short*)(((sbyte*)self) + 60U) = (short)11;
+                            *(short*)(((sbyte*)self) + 60U) = 11;
                         }
                         else
                         {
@@ -76,15 +76,15 @@ internal partial class Module1
     [return: MarshalAsAttribute(UnmanagedType.U1)]
     internal static unsafe bool nux(std.tr1.bqe* self, sbyte escapeChar)
     {
-        if (((int)escapeChar) == 97)
+        if (escapeChar == 97)
         {
-            *(short*)(((sbyte*)self) + 60U) = (short)7;
+            *(short*)(((sbyte*)self) + 60U) = 7;
         }
         else
         {
-            if (((int)escapeChar) == 98)
+            if (escapeChar == 98)
             {
-                *(short*)(((sbyte*)self) + 60U) = (short)8;
+                *(short*)(((sbyte*)self) + 60U) = 8;
             }
             else
             {
@@ -210,7 +210,7 @@ internal partial class Module1
         // With bit 16384 set, a backslash after the escape stands for a backslash character.
         if (((*(int*)(((sbyte*)self) + 68U) & 16384) != 0) && (*(((sbyte*)self) + 62U) == 92))
         {
-            *(short*)(((sbyte*)self) + 60U) = (short)92;
+            *(short*)(((sbyte*)self) + 60U) = 92;
             nra(self);
             return std.tr1._Prs_ret._Prs_chr;
         }
@@ -547,7 +547,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
         // which greys out the close box.
         if (!En)
         {
-            EnableMenuItem(pm, (uint)61536, (uint)1);
+            EnableMenuItem(pm, 61536, 1);
         }
         return;
     }
@@ -613,7 +613,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     {
         SetHistoryType = 0;
         EnableButtons(self, false);
-        int mode = ((int)ReadWrite);
+        int mode = ReadWrite;
         if (mode ==  1)
         {
             oci(self);
@@ -636,7 +636,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     {
         SetHistoryType = 1;
         EnableButtons(self, false);
-        int mode = ((int)ReadWrite);
+        int mode = ReadWrite;
         if (mode ==  1)
         {
             oci(self);
@@ -658,7 +658,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
     {
         SetHistoryType = 2;
         EnableButtons(self, false);
-        int mode = ((int)ReadWrite);
+        int mode = ReadWrite;
         if (mode ==  1)
         {
             oci(self);
@@ -689,7 +689,7 @@ _P != _Mark; _Q = _P, _P = _Q + _Count1 >= _Last ? _First + (_Count1 - (_Last - 
         EnableWindow((CWnd*)pbutton4, En ? 1 : 0);
         if (!En)
         {
-            EnableMenuItem(pm, (uint)61536, (uint)1);
+            EnableMenuItem(pm, 61536, 1);
         }
         return;
     }
