@@ -12,9 +12,9 @@ namespace TelEdit
         // タブページ順の一覧種別
         private static readonly TelEditMenuKind[] m_PageKinds = {
             TelEditMenuKind.Menu_Tel,
-            TelEditMenuKind.Menu_Sendo,
-            TelEditMenuKind.Menu_Com,
-            TelEditMenuKind.Menu_GroupTel,
+            TelEditMenuKind.Menu_GaisenGroup,
+            TelEditMenuKind.Menu_AiteKubun,
+            TelEditMenuKind.Menu_FukaTeikei,
             TelEditMenuKind.Menu_NaisenTel,
             TelEditMenuKind.Menu_Tokuban,
             TelEditMenuKind.Menu_Wireless,

@@ -70,7 +70,7 @@ namespace TelEdit
 							// 個別電話帳登録
 							case TelEditMenuKind.Menu_Tel:
 							// 登録内容検索結果リストからの貼り付け
-							case TelEditMenuKind.SearchResults:
+							case TelEditMenuKind.Menu_SearchResults:
 							{
 								// Copied records go into consecutive rows starting at the first
 								// selected row. With 3 records, num11 = 5 and 10 rows, rows 5, 6
@@ -100,7 +100,7 @@ namespace TelEdit
 												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
 												// In Menu_Tel, the source row is recoloured only
 												// when its column 18 matches the destination's. In
-												// SearchResults it is always recoloured.
+												// Menu_SearchResults it is always recoloured.
 												if (this.m_SetMode != TelEditMenuKind.Menu_Tel ||
 													this.dataGridView1[18, tI].Value.ToString() == this.m_selectedRowList[i].Cells[18].Value.ToString())
 												{
@@ -255,7 +255,7 @@ namespace TelEdit
 
 								// In search mode, grid rows whose number is a moved number are
 								// also reset, unless they were pasted over.
-								if (this.m_bSerch == true || this.m_SetMode == TelEditMenuKind.SearchResults)
+								if (this.m_bSerch == true || this.m_SetMode == TelEditMenuKind.Menu_SearchResults)
 								{
 									if (select_flag == true) // 移動もしくは上書き
 									{
@@ -289,7 +289,7 @@ namespace TelEdit
 
 								// The search result rows are kept in a separate list. Their lock
 								// and colours are restored with the same "99" rule.
-								if (this.m_SetMode == TelEditMenuKind.SearchResults)
+								if (this.m_SetMode == TelEditMenuKind.Menu_SearchResults)
 								{
 									num9 = 0;
 									if (0 < this.m_SearchResultsList.Count)
@@ -336,18 +336,18 @@ namespace TelEdit
 
 							// These three tables have no paste handling. The selection lists are
 							// still cleared below.
-							case TelEditMenuKind.Menu_Tsushin:
+							case TelEditMenuKind.Menu_GaisenGroup:
 								break;
 
-							case TelEditMenuKind.Menu_Sousa:
+							case TelEditMenuKind.Menu_AiteKubun:
 								break;
 
-							case TelEditMenuKind.Menu_Ippan:
+							case TelEditMenuKind.Menu_FukaTeikei:
 								break;
 
 							// Extension table: only columns 3 and 4 are copied. Column 3 stands
 							// for the lock state.
-							case TelEditMenuKind.Menu_Naisen:
+							case TelEditMenuKind.Menu_NaisenTel:
 							{
 								num7 = num11;
 								if (num11 < this.dataGridView_Naisen.RowCount)
@@ -409,7 +409,7 @@ namespace TelEdit
 
 							// Special-number table: only columns 3 and 4 are copied, the same as
 							// the extension table.
-							case TelEditMenuKind.Menu_Kobetsu:
+							case TelEditMenuKind.Menu_Tokuban:
 							{
 								num3 = num11;
 								if (num11 < this.dataGridView_Tokuban.RowCount)
@@ -470,7 +470,7 @@ namespace TelEdit
 
 							// Wireless table: columns 4 to 11 are copied. Column 4 stands for the
 							// lock state.
-							case TelEditMenuKind.Menu_WirelessConfig:
+							case TelEditMenuKind.Menu_Wireless:
 							{
 								num10 = num11;
 								if (num11 < this.dataGridView_Wless.RowCount)
@@ -576,7 +576,7 @@ namespace TelEdit
 				{
 					// 個別電話帳登録
 					case TelEditMenuKind.Menu_Tel:
-					case TelEditMenuKind.SearchResults:
+					case TelEditMenuKind.Menu_SearchResults:
 					{
 						// 選択された行の初期化
 						num5 = 0;
@@ -598,7 +598,7 @@ namespace TelEdit
 					}
 					break;
 
-					case TelEditMenuKind.Menu_Tsushin:
+					case TelEditMenuKind.Menu_GaisenGroup:
 					{
 						// 選択された行の初期化
 						num4 = 0;
@@ -617,7 +617,7 @@ namespace TelEdit
 					}
 					break;
 
-					case TelEditMenuKind.Menu_Sousa:
+					case TelEditMenuKind.Menu_AiteKubun:
 					{
 						// 選択された行の初期化
 						num3 = 0;
@@ -636,7 +636,7 @@ namespace TelEdit
 					}
 					break;
 
-					case TelEditMenuKind.Menu_Ippan:
+					case TelEditMenuKind.Menu_FukaTeikei:
 					{
 						// 選択された行の初期化
 						num2 = 0;
@@ -655,7 +655,7 @@ namespace TelEdit
 					}
 					break;
 
-					case TelEditMenuKind.Menu_Naisen:
+					case TelEditMenuKind.Menu_NaisenTel:
 					{
 						// 選択された行の初期化
 						num6 = 0;
@@ -675,7 +675,7 @@ namespace TelEdit
 					}
 					break;
 
-					case TelEditMenuKind.Menu_Kobetsu:
+					case TelEditMenuKind.Menu_Tokuban:
 					{
 						// 選択された行の初期化
 						num7 = 0;
@@ -696,7 +696,7 @@ namespace TelEdit
 					}
 					break;
 
-					case TelEditMenuKind.Menu_WirelessConfig:
+					case TelEditMenuKind.Menu_Wireless:
 					{
 						num = 0;
 						if (0 < this.dataGridView_Wless.Rows.Count)
@@ -745,7 +745,7 @@ namespace TelEdit
 					switch (this.m_SetMode)
 					{
 						case TelEditMenuKind.Menu_Tel:
-						case TelEditMenuKind.SearchResults:
+						case TelEditMenuKind.Menu_SearchResults:
 						{
 							// 個別電話帳登録フォーム
 							i = 0;
@@ -796,16 +796,16 @@ namespace TelEdit
 
 						// For these tables Esc changes nothing and leaves the selection lists set.
 						// The lock flag is still toggled around the switch.
-						case TelEditMenuKind.Menu_Tsushin:
+						case TelEditMenuKind.Menu_GaisenGroup:
 							break;
 
-						case TelEditMenuKind.Menu_Sousa:
+						case TelEditMenuKind.Menu_AiteKubun:
 							break;
 
-						case TelEditMenuKind.Menu_Ippan:
+						case TelEditMenuKind.Menu_FukaTeikei:
 							break;
 
-						case TelEditMenuKind.Menu_Naisen:
+						case TelEditMenuKind.Menu_NaisenTel:
 						{
 							num = 0;
 							if (0 < this.dataGridView_Naisen.Rows.Count)
@@ -827,7 +827,7 @@ namespace TelEdit
 						}
 						break;
 
-						case TelEditMenuKind.Menu_Kobetsu:
+						case TelEditMenuKind.Menu_Tokuban:
 						{
 							k = 0;
 							if (0 < this.dataGridView_Tokuban.Rows.Count)
@@ -847,7 +847,7 @@ namespace TelEdit
 						}
 						break;
 
-						case TelEditMenuKind.Menu_WirelessConfig:
+						case TelEditMenuKind.Menu_Wireless:
 						{
 							j = 0;
 							if (0 < this.dataGridView_Wless.Rows.Count)

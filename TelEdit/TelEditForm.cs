@@ -214,7 +214,7 @@ namespace TelEdit
             switch (m_SetMode)
             {
                 case TelEditMenuKind.Menu_Tel:
-                case TelEditMenuKind.Menu_Search:
+                case TelEditMenuKind.Menu_SearchResults:
                     // コピー対象と同種のデータ一覧選択時→コピー対象のステータス更新
                     if (m_seletKind == TelEditMenuKind.Menu_Tel)
                     {
@@ -243,11 +243,11 @@ namespace TelEdit
                         }
                     }
                     break;
-                case TelEditMenuKind.Menu_Sendo:
+                case TelEditMenuKind.Menu_GaisenGroup:
                     break;
-                case TelEditMenuKind.Menu_Com:
+                case TelEditMenuKind.Menu_AiteKubun:
                     break;
-                case TelEditMenuKind.Menu_GroupTel:
+                case TelEditMenuKind.Menu_FukaTeikei:
                     break;
                 case TelEditMenuKind.Menu_NaisenTel:
                     // コピー対象と同種のデータ一覧選択時→コピー対象のステータス更新
@@ -428,7 +428,7 @@ namespace TelEdit
             switch (m_SetMode)
             {
                 case TelEditMenuKind.Menu_Tel:
-                case TelEditMenuKind.Menu_Search:
+                case TelEditMenuKind.Menu_SearchResults:
                     // チェック欄OFF、在席データクリア、ステータスクリア、パラメータクリア(空)
                     viewrow.Cells[0].Value = "False";
                     viewrow.Cells[2].Value = "";
@@ -484,17 +484,17 @@ namespace TelEdit
                         viewrow.Cells[17].ReadOnly = true;
                     }
                     break;
-                case TelEditMenuKind.Menu_Sendo:
+                case TelEditMenuKind.Menu_GaisenGroup:
                     // チェック欄OFF、在席データクリア、ステータスクリア、パラメータクリア(空)
                     viewrow.Cells[0].Value = "False";
                     viewrow.Cells[2].Value = "";
                     break;
-                case TelEditMenuKind.Menu_Com:
+                case TelEditMenuKind.Menu_AiteKubun:
                     // チェック欄OFF、パラメータ空にする
                     viewrow.Cells[0].Value = "False";
                     viewrow.Cells[2].Value = "";
                     break;
-                case TelEditMenuKind.Menu_GroupTel:
+                case TelEditMenuKind.Menu_FukaTeikei:
                     // チェック欄OFF、パラメータ空にする
                     viewrow.Cells[0].Value = "False";
                     viewrow.Cells[2].Value = "";
@@ -557,7 +557,7 @@ namespace TelEdit
             switch (m_SetMode)
             {
                 case TelEditMenuKind.Menu_Tel:
-                case TelEditMenuKind.Menu_Search:
+                case TelEditMenuKind.Menu_SearchResults:
                     // コピー対象に追加
                     setRow.CreateCells(dataGridView1);
                     setRow.Cells[0].Value = orgRow.Cells[0].Value;
@@ -580,13 +580,13 @@ namespace TelEdit
                     break;
                     
                 // These list kinds return an empty row without cells.
-                case TelEditMenuKind.Menu_Sendo:
+                case TelEditMenuKind.Menu_GaisenGroup:
                     // コピー対象にはなし
                     break;
-                case TelEditMenuKind.Menu_Com:
+                case TelEditMenuKind.Menu_AiteKubun:
                     // コピー対象にはなし
                     break;
-                case TelEditMenuKind.Menu_GroupTel:
+                case TelEditMenuKind.Menu_FukaTeikei:
                     // コピー対象にはなし
                     break;
                 case TelEditMenuKind.Menu_NaisenTel:
@@ -640,10 +640,10 @@ namespace TelEdit
             switch (m_SetMode)
             {
                 case TelEditMenuKind.Menu_Tel:
-                case TelEditMenuKind.Menu_Search:
+                case TelEditMenuKind.Menu_SearchResults:
                     {
                         // 検索データの場合
-                        if (m_SetMode == TelEditMenuKind.Menu_Search)
+                        if (m_SetMode == TelEditMenuKind.Menu_SearchResults)
                         {
                             // 検索画面からコピーした場合
                             for (index = 0; index < m_SearchResultsList.Count; index++)
@@ -743,11 +743,11 @@ namespace TelEdit
                         }
                     }
                     break;
-                case TelEditMenuKind.Menu_Sendo:
+                case TelEditMenuKind.Menu_GaisenGroup:
                     break;
-                case TelEditMenuKind.Menu_Com:
+                case TelEditMenuKind.Menu_AiteKubun:
                     break;
-                case TelEditMenuKind.Menu_GroupTel:
+                case TelEditMenuKind.Menu_FukaTeikei:
                     break;
                 case TelEditMenuKind.Menu_NaisenTel:
                     {

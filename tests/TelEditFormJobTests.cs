@@ -241,7 +241,7 @@ namespace TelEdit.Tests
                 FormHost.FillPhonebookRow(row, n);
                 f.SetSearchData(row);
             }
-            f.m_SetMode = TelEditMenuKind.Menu_Search;
+            f.m_SetMode = TelEditMenuKind.Menu_SearchResults;
             f.m_bSerch = true;
             f.ShowSearchRows(0);
             f.lockDataGridViewChanging = false;

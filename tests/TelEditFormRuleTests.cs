@@ -47,10 +47,10 @@ namespace TelEdit.Tests
                 MethodInfo message = typeof(TelEditForm).GetMethod("GetMessageString", BindingFlags.Instance | BindingFlags.NonPublic);
                 var words = new[] {
                     (TelEditMenuKind.Menu_Tel, "電話帳データ"),
-                    (TelEditMenuKind.Menu_Search, "電話帳データ"),
-                    (TelEditMenuKind.Menu_Sendo, "外線グループ名"),
-                    (TelEditMenuKind.Menu_Com, "相手区分名"),
-                    (TelEditMenuKind.Menu_GroupTel, "付加情報定型文"),
+                    (TelEditMenuKind.Menu_SearchResults, "電話帳データ"),
+                    (TelEditMenuKind.Menu_GaisenGroup, "外線グループ名"),
+                    (TelEditMenuKind.Menu_AiteKubun, "相手区分名"),
+                    (TelEditMenuKind.Menu_FukaTeikei, "付加情報定型文"),
                     (TelEditMenuKind.Menu_NaisenTel, "内線番号・仮想内線番号(内線一般着信)"),
                     (TelEditMenuKind.Menu_Tokuban, "特番"),
                     (TelEditMenuKind.Menu_Wireless, "ボタンA名称～ボタンH名称"),

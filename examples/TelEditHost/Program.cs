@@ -65,7 +65,7 @@ static class Program
                 if (row.Cells[1].Value.ToString().StartsWith(args[0]))
                     form.SetSearchData(row);
             }
-            form.m_SetMode = TelEditMenuKind.Menu_Search;
+            form.m_SetMode = TelEditMenuKind.Menu_SearchResults;
             form.m_bSerch = true;
             form.ShowSearchRows(0);
         }
