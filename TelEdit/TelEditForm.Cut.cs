@@ -48,7 +48,7 @@ namespace TelEdit
         /// </summary>
         private void btnCut_Click( object sender, EventArgs e )
         {   //（共通メソッド）
-            bool btn_title = true;
+            bool select = true;
             // Raised for the whole method so handlers watching this flag can skip the cell value
             // and style changes made here. It is cleared only at the very end, so an exception
             // partway through leaves it set.
@@ -67,7 +67,7 @@ namespace TelEdit
                 for ( int j = 0 ; j < dataGridView1.RowCount ; j++ ) {
                     // A read-only cell in column 2 marks a row greyed out by an earlier cut.
                     // Restoring it here means only the current selection stays locked.
-                    if ( dataGridView1.Rows[j].Cells[2].ReadOnly == btn_title ) {   // trueなので
+                    if ( dataGridView1.Rows[j].Cells[2].ReadOnly == select ) {   // trueなので
                         dataGridView1.Rows[j].DefaultCellStyle.BackColor = Color.White;
                         dataGridView1.Rows[j].Cells["Column18"].Style.BackColor = Color.Silver;
                         // Value.ToString() throws if the group cell is null, so every row reached
@@ -99,7 +99,7 @@ namespace TelEdit
                         dataGridView1.Rows[j].ReadOnly = false;
                     }
                     // 選択された行はグレーアウトする
-                    if ( m_selectArray[ j ] == btn_title ) {
+                    if ( m_selectArray[ j ] == select ) {
                         // Unchecks the selection box in column 0 so a greyed row does not stay
                         // marked for the next operation.
                         dataGridView1[ 0 , j ].Value = "False";
@@ -131,11 +131,11 @@ namespace TelEdit
                     // The naisen, tokuban and wireless grids use a different column as the
                     // read-only marker (3 or 4) and have no group-based colouring. Only the row
                     // background and lock are restored.
-                    if ( dataGridView_Naisen.Rows[ j ].Cells[ 3 ].ReadOnly == btn_title ) {   // trueなので
+                    if ( dataGridView_Naisen.Rows[ j ].Cells[ 3 ].ReadOnly == select ) {   // trueなので
                         dataGridView_Naisen.Rows[ j ].DefaultCellStyle.BackColor = Color.White;
                         dataGridView_Naisen.Rows[ j ].ReadOnly = false;
                     }
-                    if ( m_selectArray[ j ] == btn_title ) {
+                    if ( m_selectArray[ j ] == select ) {
                         dataGridView_Naisen[ 0 , j ].Value = "False";
                         dataGridView_Naisen.Rows[ j ].DefaultCellStyle.BackColor = Color.Gray;
                         dataGridView_Naisen.Rows[ j ].ReadOnly = true;
@@ -150,11 +150,11 @@ namespace TelEdit
             case TelEditMenuKind.Menu_Tokuban:
                 m_seletKind = TelEditMenuKind.Menu_Tokuban;
                 for ( int j = 0 ; j < dataGridView_Tokuban.RowCount ; j++ ) {
-                    if ( dataGridView_Tokuban.Rows[ j ].Cells[ 3 ].ReadOnly == btn_title ) {   // trueなので
+                    if ( dataGridView_Tokuban.Rows[ j ].Cells[ 3 ].ReadOnly == select ) {   // trueなので
                         dataGridView_Tokuban.Rows[ j ].DefaultCellStyle.BackColor = Color.White;
                         dataGridView_Tokuban.Rows[ j ].ReadOnly = false;
                     }
-                    if ( m_selectArray[ j ] == btn_title ) {
+                    if ( m_selectArray[ j ] == select ) {
                         dataGridView_Tokuban[ 0 , j ].Value = "False";
                         dataGridView_Tokuban.Rows[ j ].DefaultCellStyle.BackColor = Color.Gray;
                         dataGridView_Tokuban.Rows[ j ].ReadOnly = true;
@@ -172,7 +172,7 @@ namespace TelEdit
             case TelEditMenuKind.Menu_SearchResults:
                 // m_SearchResultsList must be non-null here, since it starts out null.
                 for ( int j = 0 ; j < m_SearchResultsList.Count ; j++ ) {
-                    if ( m_SearchResultsList[j].Cells[2].ReadOnly == btn_title ) {   // trueなので
+                    if ( m_SearchResultsList[j].Cells[2].ReadOnly == select ) {   // trueなので
                         m_SearchResultsList[j].DefaultCellStyle.BackColor = Color.White;
                         // Cells are addressed by index here (18 = group, 14 = registered phone).
                         // Reordering the columns breaks this colouring even though the named
@@ -202,7 +202,7 @@ namespace TelEdit
                 }
                 m_seletKind = TelEditMenuKind.Menu_Tel;
                 for ( int j = 0 ; j < dataGridView1.RowCount ; j++ ) {
-                    if ( dataGridView1.Rows[j].Cells[2].ReadOnly == btn_title ) {   // trueなので
+                    if ( dataGridView1.Rows[j].Cells[2].ReadOnly == select ) {   // trueなので
                         dataGridView1.Rows[ j ].DefaultCellStyle.BackColor = Color.White;
                         dataGridView1.Rows[ j ].Cells[ "Column18" ].Style.BackColor = Color.Silver;
                         string grVal = dataGridView1.Rows[j].Cells["Column18"].Value.ToString();
@@ -228,7 +228,7 @@ namespace TelEdit
                         dataGridView1.Rows[j].ReadOnly = false;
                     }
                     // 選択された行はグレーアウトする 
-                    if ( m_selectArray[ j ] == btn_title ) {
+                    if ( m_selectArray[ j ] == select ) {
                         dataGridView1[ 0 , j ].Value = "False";
                         dataGridView1.Rows[j].DefaultCellStyle.BackColor = Color.Gray;
                         dataGridView1.Rows[j].Cells["Column18"].Style.BackColor = Color.Gray;
@@ -246,11 +246,11 @@ namespace TelEdit
                 m_seletKind = TelEditMenuKind.Menu_Wireless;
                 for ( int j = 0 ; j < dataGridView_Wless.RowCount ; j++ ) {
                     // On the wireless grid the read-only marker is column 4.
-                    if ( dataGridView_Wless.Rows[ j ].Cells[ 4 ].ReadOnly == btn_title ) {   // trueなので
+                    if ( dataGridView_Wless.Rows[ j ].Cells[ 4 ].ReadOnly == select ) {   // trueなので
                         dataGridView_Wless.Rows[ j ].DefaultCellStyle.BackColor = Color.White;
                         dataGridView_Wless.Rows[ j ].ReadOnly = false;
                     }
-                    if ( m_selectArray[ j ] == btn_title ) {
+                    if ( m_selectArray[ j ] == select ) {
                         dataGridView_Wless[ 0 , j ].Value = "False";
                         dataGridView_Wless.Rows[ j ].DefaultCellStyle.BackColor = Color.Gray;
                         dataGridView_Wless.Rows[ j ].ReadOnly = true;

@@ -15,9 +15,9 @@ namespace TelEdit
 		/// <param name="e"></param>
 		private void btnPast_Click(object sender, EventArgs e)
 		{
-			// Compared against Cells[...].ReadOnly below, so "== f_Flag" means "is read-only".
+			// Compared against Cells[...].ReadOnly below, so "== select" means "is read-only".
 			// Rows that are locked are the ones marked by an earlier copy selection.
-			bool f_Flag = true;
+			bool select = true;
 			// Rebuilt on every paste. It holds the extension numbers (column 1) of the destination
 			// rows that received data, and the move step below checks against it.
 			this.m_selectedNumberListPast.Clear();
@@ -25,10 +25,10 @@ namespace TelEdit
 			if (this.m_selectedRowListData.Count > 0)
 			{
 
-				int i, j, k, num1, num2, num3, num4, num5, num6, num7, num8, num9, num10, num11;
+				int i, j, k, firstRow, naisenRow, tokubanRow, wlessRow;
 
 				DialogResult result;
-				bool select_flag = false;
+				bool move = false;
 				string caption;
 				string message;
 				// A non-empty m_selectedNumberList means the copied rows came from this table, so
@@ -37,7 +37,7 @@ namespace TelEdit
 				if (this.m_selectedNumberList.Count > 0)
 				{
 					// 上書きもしくは移動
-					select_flag = true;
+					move = true;
 					message = this.GetMessageString(OperationKind.Move);
 					caption = "移動の確認";
 				}
@@ -57,8 +57,8 @@ namespace TelEdit
 					i = 0;
 					// The first selected destination row. -1 means no destination row is selected,
 					// and the paste is skipped without clearing the selection.
-					num11 = GetSelectFirstIndex();
-					if (num11 != -1)
+					firstRow = GetSelectFirstIndex();
+					if (firstRow != -1)
 					{
 						// Held for the whole bulk update so cell-change handling can tell these
 						// writes apart from user edits. It is reset near the end of this method,
@@ -73,13 +73,13 @@ namespace TelEdit
 							case TelEditMenuKind.Menu_SearchResults:
 							{
 								// Copied records go into consecutive rows starting at the first
-								// selected row. With 3 records, num11 = 5 and 10 rows, rows 5, 6
+								// selected row. With 3 records, firstRow = 5 and 10 rows, rows 5, 6
 								// and 7 get data, and column 0 is set to "False" on rows 5 through
 								// 9.
-								var tI = num11;
+								var telRow = firstRow;
 
 								// DataGridViewの表示件数だけ繰り返し
-								if (num11 < this.dataGridView1.RowCount)
+								if (firstRow < this.dataGridView1.RowCount)
 								{
 									// The loop runs to the last grid row even after every record
 									// is pasted, so column 0 is cleared on all rows below the
@@ -87,7 +87,7 @@ namespace TelEdit
 									// search mode their source rows keep their data.
 									while (true)
 									{
-										this.dataGridView1[0, tI].Value = "False";
+										this.dataGridView1[0, telRow].Value = "False";
 
 										// コピー後の DataGridView が選択行のデータ数だけ繰り返し 
 										if (i < this.m_selectedRowListData.Count)
@@ -95,14 +95,14 @@ namespace TelEdit
 											// Only rows still locked by the copy selection are
 											// unlocked and recoloured here. Column 2 stands for
 											// the row's lock state.
-											if (this.m_selectedRowList.Count > 0 && (this.m_selectedRowList[i].Cells[2].ReadOnly == f_Flag))
+											if (this.m_selectedRowList.Count > 0 && (this.m_selectedRowList[i].Cells[2].ReadOnly == select))
 											{
 												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
 												// In Menu_Tel, the source row is recoloured only
 												// when its column 18 matches the destination's. In
 												// Menu_SearchResults it is always recoloured.
 												if (this.m_SetMode != TelEditMenuKind.Menu_Tel ||
-													this.dataGridView1[18, tI].Value.ToString() == this.m_selectedRowList[i].Cells[18].Value.ToString())
+													this.dataGridView1[18, telRow].Value.ToString() == this.m_selectedRowList[i].Cells[18].Value.ToString())
 												{
 													this.m_selectedRowList[i].Cells[18].Style.BackColor = Color.Silver;
 													// A column 18 value of "99" marks a new entry.
@@ -144,34 +144,34 @@ namespace TelEdit
 											}
 
 											// コピー先の DataGridView の行に選択されたレコードのデータを登録する。
-											this.dataGridView1[2, tI].Value = this.m_selectedRowListData[i].Cells[2].Value;
-											this.dataGridView1[3, tI].Value = this.m_selectedRowListData[i].Cells[3].Value;
-											this.dataGridView1[4, tI].Value = this.m_selectedRowListData[i].Cells[4].Value;
-											this.dataGridView1[5, tI].Value = this.m_selectedRowListData[i].Cells[5].Value;
-											this.dataGridView1[7, tI].Value = this.m_selectedRowListData[i].Cells[7].Value;
-											this.dataGridView1[8, tI].Value = this.m_selectedRowListData[i].Cells[8].Value;
-											this.dataGridView1[10, tI].Value = this.m_selectedRowListData[i].Cells[10].Value;
-											this.dataGridView1[11, tI].Value = this.m_selectedRowListData[i].Cells[11].Value;
-											this.dataGridView1[15, tI].Value = this.m_selectedRowListData[i].Cells[15].Value;
-											this.dataGridView1[16, tI].Value = this.m_selectedRowListData[i].Cells[16].Value;
-											this.dataGridView1[17, tI].Value = this.m_selectedRowListData[i].Cells[17].Value;
-											this.dataGridView1[6, tI].Value = this.m_selectedRowListData[i].Cells[6].Value;
-											this.dataGridView1[9, tI].Value = this.m_selectedRowListData[i].Cells[9].Value;
-											this.dataGridView1[12, tI].Value = this.m_selectedRowListData[i].Cells[12].Value;
-											this.dataGridView1[13, tI].Value = this.m_selectedRowListData[i].Cells[13].Value;
-											this.dataGridView1[14, tI].Value = this.m_selectedRowListData[i].Cells[14].Value;
+											this.dataGridView1[2, telRow].Value = this.m_selectedRowListData[i].Cells[2].Value;
+											this.dataGridView1[3, telRow].Value = this.m_selectedRowListData[i].Cells[3].Value;
+											this.dataGridView1[4, telRow].Value = this.m_selectedRowListData[i].Cells[4].Value;
+											this.dataGridView1[5, telRow].Value = this.m_selectedRowListData[i].Cells[5].Value;
+											this.dataGridView1[7, telRow].Value = this.m_selectedRowListData[i].Cells[7].Value;
+											this.dataGridView1[8, telRow].Value = this.m_selectedRowListData[i].Cells[8].Value;
+											this.dataGridView1[10, telRow].Value = this.m_selectedRowListData[i].Cells[10].Value;
+											this.dataGridView1[11, telRow].Value = this.m_selectedRowListData[i].Cells[11].Value;
+											this.dataGridView1[15, telRow].Value = this.m_selectedRowListData[i].Cells[15].Value;
+											this.dataGridView1[16, telRow].Value = this.m_selectedRowListData[i].Cells[16].Value;
+											this.dataGridView1[17, telRow].Value = this.m_selectedRowListData[i].Cells[17].Value;
+											this.dataGridView1[6, telRow].Value = this.m_selectedRowListData[i].Cells[6].Value;
+											this.dataGridView1[9, telRow].Value = this.m_selectedRowListData[i].Cells[9].Value;
+											this.dataGridView1[12, telRow].Value = this.m_selectedRowListData[i].Cells[12].Value;
+											this.dataGridView1[13, telRow].Value = this.m_selectedRowListData[i].Cells[13].Value;
+											this.dataGridView1[14, telRow].Value = this.m_selectedRowListData[i].Cells[14].Value;
 
 											// 貼り付け後の貼り付け内線番号を控えておく
-											this.m_selectedNumberListPast.Add(this.dataGridView1[1, tI].Value.ToString());
+											this.m_selectedNumberListPast.Add(this.dataGridView1[1, telRow].Value.ToString());
 											i++;
 
 										}
 
 										// DataGridView の 次の行へ移動
-										tI++;
+										telRow++;
 
 										// DataGridView の表示件数だけ繰り返したら、終了
-										if (tI >= this.dataGridView1.RowCount)
+										if (telRow >= this.dataGridView1.RowCount)
 										{
 											break;
 										}
@@ -180,7 +180,7 @@ namespace TelEdit
 								}
 
 								// tokunanデータ整合性維持のため、移動するレコードとtokunanが登録しているレコードのtokunanを全て初期化
-								if (select_flag == true) // 移動もしくは上書き
+								if (move == true) // 移動もしくは上書き
 								{
 									j = 0;
 									// m_selectedNumberList and m_selectedRowList are indexed
@@ -209,7 +209,7 @@ namespace TelEdit
 								{
 									do
 									{
-										if (this.dataGridView1.Rows[k].Cells[2].ReadOnly == f_Flag)
+										if (this.dataGridView1.Rows[k].Cells[2].ReadOnly == select)
 										{
 											this.dataGridView1.Rows[k].DefaultCellStyle.BackColor = Color.White;
 											this.dataGridView1.Rows[k].Cells["Column18"].Style.BackColor = Color.Silver;
@@ -257,7 +257,7 @@ namespace TelEdit
 								// also reset, unless they were pasted over.
 								if (this.m_bSerch == true || this.m_SetMode == TelEditMenuKind.Menu_SearchResults)
 								{
-									if (select_flag == true) // 移動もしくは上書き
+									if (move == true) // 移動もしくは上書き
 									{
 										// tokunanデータ整合性維持のため、移動するレコードとtokunanが登録しているレコードのtokunanを全て初期化
 										k = 0;
@@ -291,44 +291,44 @@ namespace TelEdit
 								// and colours are restored with the same "99" rule.
 								if (this.m_SetMode == TelEditMenuKind.Menu_SearchResults)
 								{
-									num9 = 0;
+									k = 0;
 									if (0 < this.m_SearchResultsList.Count)
 									{
 										do
 										{
-											if (this.m_SearchResultsList[num9].Cells[2].ReadOnly == f_Flag)
+											if (this.m_SearchResultsList[k].Cells[2].ReadOnly == select)
 											{
-												this.m_SearchResultsList[num9].DefaultCellStyle.BackColor = Color.White;
+												this.m_SearchResultsList[k].DefaultCellStyle.BackColor = Color.White;
 
-												if (this.m_SearchResultsList[num9].Cells[18].Value.ToString() == "99")
+												if (this.m_SearchResultsList[k].Cells[18].Value.ToString() == "99")
 												{
 													// 新規情報なら背景を灰色にする(内線番号以外)
-													this.m_SearchResultsList[num9].Cells[6].Style.BackColor = Color.Silver;
-													this.m_SearchResultsList[num9].Cells[9].Style.BackColor = Color.Silver;
-													this.m_SearchResultsList[num9].Cells[12].Style.BackColor = Color.Silver;
-													this.m_SearchResultsList[num9].Cells[13].Style.BackColor = Color.Silver;
-													this.m_SearchResultsList[num9].Cells[15].Style.BackColor = Color.Silver;
-													this.m_SearchResultsList[num9].Cells[16].Style.BackColor = Color.Silver;
-													this.m_SearchResultsList[num9].Cells[17].Style.BackColor = Color.Silver;
-													this.m_SearchResultsList[num9].Cells[14].Style.BackColor = Color.White;
+													this.m_SearchResultsList[k].Cells[6].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[k].Cells[9].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[k].Cells[12].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[k].Cells[13].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[k].Cells[15].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[k].Cells[16].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[k].Cells[17].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[k].Cells[14].Style.BackColor = Color.White;
 												}
 												else
 												{
-													this.m_SearchResultsList[num9].Cells[6].Style.BackColor = Color.White;
-													this.m_SearchResultsList[num9].Cells[9].Style.BackColor = Color.White;
-													this.m_SearchResultsList[num9].Cells[12].Style.BackColor = Color.White;
-													this.m_SearchResultsList[num9].Cells[13].Style.BackColor = Color.White;
-													this.m_SearchResultsList[num9].Cells[15].Style.BackColor = Color.White;
-													this.m_SearchResultsList[num9].Cells[16].Style.BackColor = Color.White;
-													this.m_SearchResultsList[num9].Cells[17].Style.BackColor = Color.White;
-													this.m_SearchResultsList[num9].Cells[14].Style.BackColor = Color.Silver;
+													this.m_SearchResultsList[k].Cells[6].Style.BackColor = Color.White;
+													this.m_SearchResultsList[k].Cells[9].Style.BackColor = Color.White;
+													this.m_SearchResultsList[k].Cells[12].Style.BackColor = Color.White;
+													this.m_SearchResultsList[k].Cells[13].Style.BackColor = Color.White;
+													this.m_SearchResultsList[k].Cells[15].Style.BackColor = Color.White;
+													this.m_SearchResultsList[k].Cells[16].Style.BackColor = Color.White;
+													this.m_SearchResultsList[k].Cells[17].Style.BackColor = Color.White;
+													this.m_SearchResultsList[k].Cells[14].Style.BackColor = Color.Silver;
 												}
 
-												this.m_SearchResultsList[num9].Cells[18].Style.BackColor = Color.Silver;
-												this.m_SearchResultsList[num9].ReadOnly = false;
+												this.m_SearchResultsList[k].Cells[18].Style.BackColor = Color.Silver;
+												this.m_SearchResultsList[k].ReadOnly = false;
 											}
-											num9++;
-										} while (num9 < this.m_SearchResultsList.Count);
+											k++;
+										} while (k < this.m_SearchResultsList.Count);
 									}
 								}
 							}
@@ -349,32 +349,32 @@ namespace TelEdit
 							// for the lock state.
 							case TelEditMenuKind.Menu_NaisenTel:
 							{
-								num7 = num11;
-								if (num11 < this.dataGridView_Naisen.RowCount)
+								naisenRow = firstRow;
+								if (firstRow < this.dataGridView_Naisen.RowCount)
 								{
 									do
 									{
-										this.dataGridView_Naisen[0, num7].Value = "False";
+										this.dataGridView_Naisen[0, naisenRow].Value = "False";
 
 										if (i < this.m_selectedRowListData.Count)
 										{
-											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[3].ReadOnly == f_Flag))
+											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[3].ReadOnly == select))
 											{
 												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
 												this.m_selectedRowList[i].ReadOnly = false;
 											}
-											this.dataGridView_Naisen[3, num7].Value = this.m_selectedRowListData[i].Cells[3].Value;
-											this.dataGridView_Naisen[4, num7].Value = this.m_selectedRowListData[i].Cells[4].Value;
+											this.dataGridView_Naisen[3, naisenRow].Value = this.m_selectedRowListData[i].Cells[3].Value;
+											this.dataGridView_Naisen[4, naisenRow].Value = this.m_selectedRowListData[i].Cells[4].Value;
 
 											// 貼り付け後の貼り付け内線番号を控えておく
-											this.m_selectedNumberListPast.Add(dataGridView_Naisen[1, num7].Value.ToString());
+											this.m_selectedNumberListPast.Add(dataGridView_Naisen[1, naisenRow].Value.ToString());
 											i++;
 										}
-										num7++;
-									} while (num7 < this.dataGridView_Naisen.RowCount);
+										naisenRow++;
+									} while (naisenRow < this.dataGridView_Naisen.RowCount);
 								}
 
-								if (select_flag == true) // 移動もしくは上書き
+								if (move == true) // 移動もしくは上書き
 								{
 									j = 0;
 									if (0 < this.m_selectedNumberList.Count)
@@ -391,18 +391,18 @@ namespace TelEdit
 								}
 
 
-								num5 = 0;
+								k = 0;
 								if (0 < this.dataGridView_Naisen.RowCount)
 								{
 									do
 									{
-										if (this.dataGridView_Naisen.Rows[num5].Cells[3].ReadOnly == f_Flag)
+										if (this.dataGridView_Naisen.Rows[k].Cells[3].ReadOnly == select)
 										{
-											this.dataGridView_Naisen.Rows[num5].DefaultCellStyle.BackColor = Color.White;
-											this.dataGridView_Naisen.Rows[num5].ReadOnly = false;
+											this.dataGridView_Naisen.Rows[k].DefaultCellStyle.BackColor = Color.White;
+											this.dataGridView_Naisen.Rows[k].ReadOnly = false;
 										}
-										num5++;
-									} while (num5 < this.dataGridView_Naisen.RowCount);
+										k++;
+									} while (k < this.dataGridView_Naisen.RowCount);
 								}
 							}
 							break;
@@ -411,31 +411,31 @@ namespace TelEdit
 							// the extension table.
 							case TelEditMenuKind.Menu_Tokuban:
 							{
-								num3 = num11;
-								if (num11 < this.dataGridView_Tokuban.RowCount)
+								tokubanRow = firstRow;
+								if (firstRow < this.dataGridView_Tokuban.RowCount)
 								{
 									do
 									{
-										this.dataGridView_Tokuban[0, num3].Value = "False";
+										this.dataGridView_Tokuban[0, tokubanRow].Value = "False";
 										if (i < this.m_selectedRowListData.Count)
 										{
-											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[3].ReadOnly == f_Flag))
+											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[3].ReadOnly == select))
 											{
 												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
 												this.m_selectedRowList[i].ReadOnly = false;
 											}
-											this.dataGridView_Tokuban[3, num3].Value = this.m_selectedRowListData[i].Cells[3].Value;
-											this.dataGridView_Tokuban[4, num3].Value = this.m_selectedRowListData[i].Cells[4].Value;
+											this.dataGridView_Tokuban[3, tokubanRow].Value = this.m_selectedRowListData[i].Cells[3].Value;
+											this.dataGridView_Tokuban[4, tokubanRow].Value = this.m_selectedRowListData[i].Cells[4].Value;
 
 											// 貼り付け後の貼り付け内線番号を控えておく
-											this.m_selectedNumberListPast.Add(this.dataGridView_Tokuban[1, num3].Value.ToString());
+											this.m_selectedNumberListPast.Add(this.dataGridView_Tokuban[1, tokubanRow].Value.ToString());
 											i++;
 										}
-										num3++;
-									} while (num3 < this.dataGridView_Tokuban.RowCount);
+										tokubanRow++;
+									} while (tokubanRow < this.dataGridView_Tokuban.RowCount);
 								}
 
-								if (select_flag == true) // 移動もしくは上書き
+								if (move == true) // 移動もしくは上書き
 								{
 									j = 0;
 									if (0 < this.m_selectedNumberList.Count)
@@ -452,18 +452,18 @@ namespace TelEdit
 								}
 
 
-								num1 = 0;
+								k = 0;
 								if (0 < this.dataGridView_Tokuban.RowCount)
 								{
 									do
 									{
-										if (this.dataGridView_Tokuban.Rows[num1].Cells[3].ReadOnly == f_Flag)
+										if (this.dataGridView_Tokuban.Rows[k].Cells[3].ReadOnly == select)
 										{
-											this.dataGridView_Tokuban.Rows[num1].DefaultCellStyle.BackColor = Color.White;
-											this.dataGridView_Tokuban.Rows[num1].ReadOnly = false;
+											this.dataGridView_Tokuban.Rows[k].DefaultCellStyle.BackColor = Color.White;
+											this.dataGridView_Tokuban.Rows[k].ReadOnly = false;
 										}
-										num1++;
-									} while (num1 < this.dataGridView_Tokuban.RowCount);
+										k++;
+									} while (k < this.dataGridView_Tokuban.RowCount);
 								}
 							}
 							break;
@@ -472,37 +472,37 @@ namespace TelEdit
 							// lock state.
 							case TelEditMenuKind.Menu_Wireless:
 							{
-								num10 = num11;
-								if (num11 < this.dataGridView_Wless.RowCount)
+								wlessRow = firstRow;
+								if (firstRow < this.dataGridView_Wless.RowCount)
 								{
 									do
 									{
-										this.dataGridView_Wless[0, num10].Value = "False";
+										this.dataGridView_Wless[0, wlessRow].Value = "False";
 										if (i < this.m_selectedRowListData.Count)
 										{
-											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[4].ReadOnly == f_Flag))
+											if (this.m_selectedRowList.Count > i && (this.m_selectedRowList[i].Cells[4].ReadOnly == select))
 											{
 												this.m_selectedRowList[i].DefaultCellStyle.BackColor = Color.White;
 												this.m_selectedRowList[i].ReadOnly = false;
 											}
-											this.dataGridView_Wless[4, num10].Value = this.m_selectedRowListData[i].Cells[4].Value;
-											this.dataGridView_Wless[5, num10].Value = this.m_selectedRowListData[i].Cells[5].Value;
-											this.dataGridView_Wless[6, num10].Value = this.m_selectedRowListData[i].Cells[6].Value;
-											this.dataGridView_Wless[7, num10].Value = this.m_selectedRowListData[i].Cells[7].Value;
-											this.dataGridView_Wless[8, num10].Value = this.m_selectedRowListData[i].Cells[8].Value;
-											this.dataGridView_Wless[9, num10].Value = this.m_selectedRowListData[i].Cells[9].Value;
-											this.dataGridView_Wless[10, num10].Value = this.m_selectedRowListData[i].Cells[10].Value;
-											this.dataGridView_Wless[11, num10].Value = this.m_selectedRowListData[i].Cells[11].Value;
+											this.dataGridView_Wless[4, wlessRow].Value = this.m_selectedRowListData[i].Cells[4].Value;
+											this.dataGridView_Wless[5, wlessRow].Value = this.m_selectedRowListData[i].Cells[5].Value;
+											this.dataGridView_Wless[6, wlessRow].Value = this.m_selectedRowListData[i].Cells[6].Value;
+											this.dataGridView_Wless[7, wlessRow].Value = this.m_selectedRowListData[i].Cells[7].Value;
+											this.dataGridView_Wless[8, wlessRow].Value = this.m_selectedRowListData[i].Cells[8].Value;
+											this.dataGridView_Wless[9, wlessRow].Value = this.m_selectedRowListData[i].Cells[9].Value;
+											this.dataGridView_Wless[10, wlessRow].Value = this.m_selectedRowListData[i].Cells[10].Value;
+											this.dataGridView_Wless[11, wlessRow].Value = this.m_selectedRowListData[i].Cells[11].Value;
 
 											// 貼り付け後の貼り付け内線番号を控えておく
-											this.m_selectedNumberListPast.Add(this.dataGridView_Wless[1, num10].Value.ToString());
+											this.m_selectedNumberListPast.Add(this.dataGridView_Wless[1, wlessRow].Value.ToString());
 											i++;
 										}
-										num10++;
-									} while (num10 < this.dataGridView_Wless.RowCount);
+										wlessRow++;
+									} while (wlessRow < this.dataGridView_Wless.RowCount);
 								}
 
-								if (select_flag == true) // 移動もしくは上書き
+								if (move == true) // 移動もしくは上書き
 								{
 									j = 0;
 									if (0 < this.m_selectedNumberList.Count)
@@ -518,18 +518,18 @@ namespace TelEdit
 									}
 								}
 
-								num8 = 0;
+								k = 0;
 								if (0 < this.dataGridView_Wless.RowCount)
 								{
 									do
 									{
-										if (this.dataGridView_Wless.Rows[num8].Cells[4].ReadOnly == f_Flag)
+										if (this.dataGridView_Wless.Rows[k].Cells[4].ReadOnly == select)
 										{
-											this.dataGridView_Wless.Rows[num8].DefaultCellStyle.BackColor = Color.White;
-											this.dataGridView_Wless.Rows[num8].ReadOnly = false;
+											this.dataGridView_Wless.Rows[k].DefaultCellStyle.BackColor = Color.White;
+											this.dataGridView_Wless.Rows[k].ReadOnly = false;
 										}
-										num8++;
-									} while (num8 < this.dataGridView_Wless.RowCount);
+										k++;
+									} while (k < this.dataGridView_Wless.RowCount);
 								}
 							}
 							break;
@@ -557,9 +557,9 @@ namespace TelEdit
 		{
 			// Rows are reset where m_selectArray[row] is true. m_selectArray needs at least as
 			// many entries as the active grid has rows.
-			bool select_flag = true;
+			bool select = true;
 			DialogResult result;
-			int j, k, num, num2, num3, num4, num5, num6, num7;
+			int row;
 			string caption;
 			string message = this.GetMessageString(OperationKind.Delete);
 			caption = "削除の確認";
@@ -579,21 +579,18 @@ namespace TelEdit
 					case TelEditMenuKind.Menu_SearchResults:
 					{
 						// 選択された行の初期化
-						num5 = 0;
+						row = 0;
 						if (0 < this.dataGridView1.Rows.Count)
 						{
 							do
 							{
-								if (this.m_selectArray[num5] == select_flag)
+								if (this.m_selectArray[row] == select)
 								{
-									InitRow(this.dataGridView1.Rows[num5]);
+									InitRow(this.dataGridView1.Rows[row]);
 								}
-								num5++;
-								// Inside a do-while, continue jumps to the while condition, so the
-								// loop runs the same with or without it.
-								continue;
+								row++;
 
-							} while (num5 < this.dataGridView1.Rows.Count);
+							} while (row < this.dataGridView1.Rows.Count);
 						}
 					}
 					break;
@@ -601,18 +598,17 @@ namespace TelEdit
 					case TelEditMenuKind.Menu_GaisenGroup:
 					{
 						// 選択された行の初期化
-						num4 = 0;
+						row = 0;
 						if (0 < this.dataGridView_Group.Rows.Count)
 						{
 							do
 							{
-								if (this.m_selectArray[num4] == select_flag)
+								if (this.m_selectArray[row] == select)
 								{
-									InitRow(this.dataGridView_Group.Rows[num4]);
+									InitRow(this.dataGridView_Group.Rows[row]);
 								}
-								num4++;
-								continue;
-							} while (num4 < this.dataGridView_Group.Rows.Count);
+								row++;
+							} while (row < this.dataGridView_Group.Rows.Count);
 						}
 					}
 					break;
@@ -620,18 +616,17 @@ namespace TelEdit
 					case TelEditMenuKind.Menu_AiteKubun:
 					{
 						// 選択された行の初期化
-						num3 = 0;
+						row = 0;
 						if (0 < this.dataGridView_Aite.Rows.Count)
 						{
 							do
 							{
-								if (this.m_selectArray[num3] == select_flag)
+								if (this.m_selectArray[row] == select)
 								{
-									InitRow(this.dataGridView_Aite.Rows[num3]);
+									InitRow(this.dataGridView_Aite.Rows[row]);
 								}
-								num3++;
-								continue;
-							} while (num3 < this.dataGridView_Aite.Rows.Count);
+								row++;
+							} while (row < this.dataGridView_Aite.Rows.Count);
 						}
 					}
 					break;
@@ -639,18 +634,17 @@ namespace TelEdit
 					case TelEditMenuKind.Menu_FukaTeikei:
 					{
 						// 選択された行の初期化
-						num2 = 0;
+						row = 0;
 						if (0 < this.dataGridView_Add.Rows.Count)
 						{
 							do
 							{
-								if (this.m_selectArray[num2] == select_flag)
+								if (this.m_selectArray[row] == select)
 								{
-									InitRow(this.dataGridView_Add.Rows[num2]);
+									InitRow(this.dataGridView_Add.Rows[row]);
 								}
-								num2++;
-								continue;
-							} while (num2 < this.dataGridView_Add.Rows.Count);
+								row++;
+							} while (row < this.dataGridView_Add.Rows.Count);
 						}
 					}
 					break;
@@ -658,19 +652,18 @@ namespace TelEdit
 					case TelEditMenuKind.Menu_NaisenTel:
 					{
 						// 選択された行の初期化
-						num6 = 0;
+						row = 0;
 						if (0 < this.dataGridView_Naisen.Rows.Count)
 						{
 							do
 							{
-								if (this.m_selectArray[num6] == select_flag)
+								if (this.m_selectArray[row] == select)
 								{
-									InitRow(this.dataGridView_Naisen.Rows[num6]);
+									InitRow(this.dataGridView_Naisen.Rows[row]);
 								}
-								num6++;
-								continue;
+								row++;
 
-							} while (num6 < this.dataGridView_Naisen.Rows.Count);
+							} while (row < this.dataGridView_Naisen.Rows.Count);
 						}
 					}
 					break;
@@ -678,19 +671,18 @@ namespace TelEdit
 					case TelEditMenuKind.Menu_Tokuban:
 					{
 						// 選択された行の初期化
-						num7 = 0;
+						row = 0;
 						if (0 < this.dataGridView_Tokuban.Rows.Count)
 						{
 							do
 							{
-								if (this.m_selectArray[num7] == select_flag)
+								if (this.m_selectArray[row] == select)
 								{
-									InitRow(this.dataGridView_Tokuban.Rows[num7]);
+									InitRow(this.dataGridView_Tokuban.Rows[row]);
 								}
-								num7++;
-								continue;
+								row++;
 
-							} while (num7 < this.dataGridView_Tokuban.Rows.Count);
+							} while (row < this.dataGridView_Tokuban.Rows.Count);
 						}
 
 					}
@@ -698,18 +690,18 @@ namespace TelEdit
 
 					case TelEditMenuKind.Menu_Wireless:
 					{
-						num = 0;
+						row = 0;
 						if (0 < this.dataGridView_Wless.Rows.Count)
 						{
 							do
 							{
-								if (this.m_selectArray[num] == select_flag)
+								if (this.m_selectArray[row] == select)
 								{
-									InitRow(this.dataGridView_Wless.Rows[num]);
+									InitRow(this.dataGridView_Wless.Rows[row]);
 								}
-								num++;
+								row++;
 
-							} while (num < this.dataGridView_Wless.Rows.Count);
+							} while (row < this.dataGridView_Wless.Rows.Count);
 						}
 					}
 					break;
@@ -731,16 +723,14 @@ namespace TelEdit
 		/// <param name="e"></param>
 		private void TelEditForm_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			// Character 27 is Esc.
-			if (e.KeyChar == (char)27)    // ESCキーで選択取り消し
+			if (e.KeyChar == (char)Keys.Escape)    // ESCキーで選択取り消し
 			{
 				// Esc does nothing unless a copy selection is pending.
 				if (this.m_selectedNumberList.Count > 0)
 				{
 					this.lockDataGridViewChanging = true;
 
-					int i, j, k, num;
-					Color c, c1, c2, c3;
+					int row;
 
 					switch (this.m_SetMode)
 					{
@@ -748,42 +738,42 @@ namespace TelEdit
 						case TelEditMenuKind.Menu_SearchResults:
 						{
 							// 個別電話帳登録フォーム
-							i = 0;
+							row = 0;
 							if (0 < this.dataGridView1.Rows.Count)
 							{
 								do
 								{
 									// Unlocks and recolours every row, whether selected or not,
 									// using the same "99" rule as paste.
-									this.dataGridView1.Rows[i].ReadOnly = false;
-									this.dataGridView1.Rows[i].DefaultCellStyle.BackColor = Color.White;
-									this.dataGridView1.Rows[i].Cells["Column18"].Style.BackColor = Color.Silver;
-									if (this.dataGridView1.Rows[i].Cells["Column18"].Value.ToString() == "99")
+									this.dataGridView1.Rows[row].ReadOnly = false;
+									this.dataGridView1.Rows[row].DefaultCellStyle.BackColor = Color.White;
+									this.dataGridView1.Rows[row].Cells["Column18"].Style.BackColor = Color.Silver;
+									if (this.dataGridView1.Rows[row].Cells["Column18"].Value.ToString() == "99")
 									{
 										// 新規情報なら背景を灰色にする(内線番号以外)
-										this.dataGridView1.Rows[i].Cells["Column11"].Style.BackColor = Color.Silver;
-										this.dataGridView1.Rows[i].Cells["Column12"].Style.BackColor = Color.Silver;
-										this.dataGridView1.Rows[i].Cells["Column13"].Style.BackColor = Color.Silver;
-										this.dataGridView1.Rows[i].Cells["Column14"].Style.BackColor = Color.Silver;
-										this.dataGridView1.Rows[i].Cells["Column15"].Style.BackColor = Color.Silver;
-										this.dataGridView1.Rows[i].Cells["Column16"].Style.BackColor = Color.Silver;
-										this.dataGridView1.Rows[i].Cells["Column17"].Style.BackColor = Color.Silver;
-										this.dataGridView1.Rows[i].Cells["マイ電話帳登録電話機"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[row].Cells["Column11"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[row].Cells["Column12"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[row].Cells["Column13"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[row].Cells["Column14"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[row].Cells["Column15"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[row].Cells["Column16"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[row].Cells["Column17"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[row].Cells["マイ電話帳登録電話機"].Style.BackColor = Color.White;
 									}
 									else
 									{
-										this.dataGridView1.Rows[i].Cells["Column11"].Style.BackColor = Color.White;
-										this.dataGridView1.Rows[i].Cells["Column12"].Style.BackColor = Color.White;
-										this.dataGridView1.Rows[i].Cells["Column13"].Style.BackColor = Color.White;
-										this.dataGridView1.Rows[i].Cells["Column14"].Style.BackColor = Color.White;
-										this.dataGridView1.Rows[i].Cells["Column15"].Style.BackColor = Color.White;
-										this.dataGridView1.Rows[i].Cells["Column16"].Style.BackColor = Color.White;
-										this.dataGridView1.Rows[i].Cells["Column17"].Style.BackColor = Color.White;
-										this.dataGridView1.Rows[i].Cells["マイ電話帳登録電話機"].Style.BackColor = Color.Silver;
+										this.dataGridView1.Rows[row].Cells["Column11"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[row].Cells["Column12"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[row].Cells["Column13"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[row].Cells["Column14"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[row].Cells["Column15"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[row].Cells["Column16"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[row].Cells["Column17"].Style.BackColor = Color.White;
+										this.dataGridView1.Rows[row].Cells["マイ電話帳登録電話機"].Style.BackColor = Color.Silver;
 									}
 
-									i = i + 1;
-								} while (i < this.dataGridView1.Rows.Count);
+									row = row + 1;
+								} while (row < this.dataGridView1.Rows.Count);
 							}
 							// All three selection lists are cleared together, and the paste button
 							// is disabled until the next copy.
@@ -807,18 +797,18 @@ namespace TelEdit
 
 						case TelEditMenuKind.Menu_NaisenTel:
 						{
-							num = 0;
+							row = 0;
 							if (0 < this.dataGridView_Naisen.Rows.Count)
 							{
 								do
 								{
 									// This table only has row-level colour, so unlocking and
 									// whitening the row is enough.
-									this.dataGridView_Naisen.Rows[num].ReadOnly = false;
-									this.dataGridView_Naisen.Rows[num].DefaultCellStyle.BackColor = Color.White;
+									this.dataGridView_Naisen.Rows[row].ReadOnly = false;
+									this.dataGridView_Naisen.Rows[row].DefaultCellStyle.BackColor = Color.White;
 
-									num++;
-								} while (num < this.dataGridView_Naisen.Rows.Count);
+									row++;
+								} while (row < this.dataGridView_Naisen.Rows.Count);
 							}
 							this.m_selectedNumberList.Clear();
 							this.m_selectedRowList.Clear();
@@ -829,16 +819,16 @@ namespace TelEdit
 
 						case TelEditMenuKind.Menu_Tokuban:
 						{
-							k = 0;
+							row = 0;
 							if (0 < this.dataGridView_Tokuban.Rows.Count)
 							{
 								do
 								{
-									this.dataGridView_Tokuban.Rows[k].ReadOnly = false;
-									this.dataGridView_Tokuban.Rows[k].DefaultCellStyle.BackColor = Color.White;
+									this.dataGridView_Tokuban.Rows[row].ReadOnly = false;
+									this.dataGridView_Tokuban.Rows[row].DefaultCellStyle.BackColor = Color.White;
 
-									k = k + 1;
-								} while (k < this.dataGridView_Tokuban.Rows.Count);
+									row = row + 1;
+								} while (row < this.dataGridView_Tokuban.Rows.Count);
 							}
 							this.m_selectedNumberList.Clear();
 							this.m_selectedRowList.Clear();
@@ -849,16 +839,16 @@ namespace TelEdit
 
 						case TelEditMenuKind.Menu_Wireless:
 						{
-							j = 0;
+							row = 0;
 							if (0 < this.dataGridView_Wless.Rows.Count)
 							{
 								do
 								{
-									this.dataGridView_Wless.Rows[j].ReadOnly = false;
-									this.dataGridView_Wless.Rows[j].DefaultCellStyle.BackColor = Color.White;
+									this.dataGridView_Wless.Rows[row].ReadOnly = false;
+									this.dataGridView_Wless.Rows[row].DefaultCellStyle.BackColor = Color.White;
 
-									j = j + 1;
-								} while (j < this.dataGridView_Wless.Rows.Count);
+									row = row + 1;
+								} while (row < this.dataGridView_Wless.Rows.Count);
 							}
 							this.m_selectedNumberList.Clear();
 							this.m_selectedRowList.Clear();
